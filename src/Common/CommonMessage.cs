@@ -1,0 +1,10 @@
+namespace PixelCompare.Common
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public  class CommonMessage
+    {
+        
+    }
+}
