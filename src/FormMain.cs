@@ -747,9 +747,9 @@ namespace PixelCompare
             if (isExistResultFile)
             {
                 DataSetting dataSetting = this.dataMain.getSetting();
-                // With DeleteWay NONE the user chooses: Yes deletes, No keeps the old files and
+                // With DeleteWay QUESTION the user chooses: Yes deletes, No keeps the old files and
                 // appends to them, and Cancel stops the run. Other settings skip the dialog.
-                if (dataSetting.SettingResult.DeleteWay == CommonEnum.DeleteType.NONE)
+                if (dataSetting.SettingResult.DeleteWay == CommonEnum.DeleteType.QUESTION)
                 {
                     result = MessageBox.Show("比較結果ファイルが存在します。削除しますか？\n\u3000はい：削除する。\n\u3000いいえ：追記する。\n\u3000キャンセル：比較実行をキャンセルする。",
                         "削除確認",
@@ -761,10 +761,10 @@ namespace PixelCompare
                     }
                 }
 
-                // ALL always deletes; NONE deletes only when the user answered Yes; any other
+                // ALL always deletes; QUESTION deletes only when the user answered Yes; any other
                 // DeleteWay value keeps the existing files.
                 if (dataSetting.SettingResult.DeleteWay == CommonEnum.DeleteType.ALL ||
-                    (dataSetting.SettingResult.DeleteWay == CommonEnum.DeleteType.NONE && result == DialogResult.Yes))
+                    (dataSetting.SettingResult.DeleteWay == CommonEnum.DeleteType.QUESTION && result == DialogResult.Yes))
                 {
                     try
                     {

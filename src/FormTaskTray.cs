@@ -434,9 +434,9 @@ private string checkDeleteResultFile()
 	if (exist)
 	{
 		DataSetting setting = dataMain.getSetting();
-		// Old results are deleted only for the ALL and NONE delete modes; with any other mode
+		// Old results are deleted only for the ALL and QUESTION delete modes; with any other mode
 		// existing files stay in place.
-		if (setting.SettingResult.DeleteWay == CommonEnum.DeleteType.ALL || setting.SettingResult.DeleteWay == CommonEnum.DeleteType.NONE)
+		if (setting.SettingResult.DeleteWay == CommonEnum.DeleteType.ALL || setting.SettingResult.DeleteWay == CommonEnum.DeleteType.QUESTION)
 		{
 			try
 			{

@@ -108,11 +108,11 @@ namespace PixelCompare.Common
         /// <summary   >
         ///     指定されたコントロール内にフォーカスがあるか
         /// </summary>
-        public static bool isControlFocus(Control parentControl)
+        public static bool isControlFocus(System.Windows.Forms.Control parentControl)
         {
             // Only direct children are walked; ContainsFocus also covers focus deeper inside a
             // child.
-            foreach (Control control in parentControl.Controls)
+            foreach (System.Windows.Forms.Control control in parentControl.Controls)
             {
                 if (control.Focused)
                 {
@@ -135,7 +135,7 @@ namespace PixelCompare.Common
         ///     コントロールのダブルバッファを有効にする
         /// </summary>
         /// <param name="control">ダブルバッファにするコントロール</param>
-        public static void setDoubleBuffered(Control control)
+        public static void setDoubleBuffered(System.Windows.Forms.Control control)
         {
             // DoubleBuffered is a protected property, so it is set through reflection with the
             // NonPublic flag.
@@ -315,7 +315,7 @@ namespace PixelCompare.Common
         /// <summary   >
         ///     コントロールの再描画停止
         /// </summary>
-        public static void StopPaint(Control control)
+        public static void StopPaint(System.Windows.Forms.Control control)
         {
             // Every call should be paired with RestartPaint, or the control stays frozen.
             CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, 0, 0);
@@ -324,7 +324,7 @@ namespace PixelCompare.Common
         /// <summary   >
         ///     コントロールの再描画再開
         /// </summary>
-        public static void RestartPaint(Control control)
+        public static void RestartPaint(System.Windows.Forms.Control control)
         {
             CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, 1, 0);
             // Redrawing is turned back on, but nothing is drawn until the forced refresh.

@@ -233,7 +233,7 @@ namespace PixelCompare.Control
 
             // clearAllImage runs first, so an early return leaves every image and status label
             // cleared.
-            if (this.data.DataResult.DataDetail.Count == 0)
+            if (this.data == null || this.data.DataResult.DataDetail.Count == 0)
             {
                 return;
             }

@@ -237,7 +237,7 @@ namespace PixelCompare.Control
             this.clearAllImage();
 
             // データがない場合、処理終了
-            if (data.DataResult.DataDetail.Count == 0)
+            if (data == null || data.DataResult.DataDetail.Count == 0)
             {
                 return;
             }

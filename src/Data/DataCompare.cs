@@ -1,7 +1,6 @@
 using System.IO;
 
 using PixelCompare.Data.Setting;
-using PixelCompare.Util;
 using PixelCompare.Common;
 
 namespace PixelCompare.Data

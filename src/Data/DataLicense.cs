@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using System.Text;
 
 using PixelCompare.Common;
-using PixelCompare.Common.CommonEnum;
+using static PixelCompare.Common.CommonEnum;
 
 namespace PixelCompare.Data
 {
