@@ -468,12 +468,12 @@ private bool existResultFile()
 	DataSetting setting = dataMain.getSetting();
 	try
 	{
-		// The composition folders are searched even when composition is off, so a missing folder
-		// throws here and is reported as a read failure.
+		// The composition folders are searched only where they exist (they are made only when
+		// composition is on).
 		string[] delFiles1 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt");
 		string[] delFiles2 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp");
-		string[] delFiles3 = Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp");
-		string[] delFiles4 = Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp");
+		string[] delFiles3 = Directory.Exists(dataMain.DataResult.FolderComposition1Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp") : new string[0];
+		string[] delFiles4 = Directory.Exists(dataMain.DataResult.FolderComposition2Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp") : new string[0];
 
 		if (delFiles1.Length != 0 || delFiles2.Length != 0 || delFiles3.Length != 0 || delFiles4.Length != 0)
 		{
@@ -499,8 +499,8 @@ private void deleteResultFile()
 	{
 		string[] delFiles1 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt");
 		string[] delFiles2 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp");
-		string[] delFiles3 = Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp");
-		string[] delFiles4 = Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp");
+		string[] delFiles3 = Directory.Exists(dataMain.DataResult.FolderComposition1Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp") : new string[0];
+		string[] delFiles4 = Directory.Exists(dataMain.DataResult.FolderComposition2Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp") : new string[0];
 
 		// 結果情報ファイルを削除
 		foreach (string srcPath in delFiles1)

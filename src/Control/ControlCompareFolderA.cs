@@ -730,11 +730,11 @@ namespace PixelCompare.Control {
                     // データ変更
                     if (dataFolder.CompareFileList.Count >= CommonConst.MAX_COUNT_COMPARE_FILE ||
                         dataFolder.CompareFileList.Count >= CommonConst.LIMIT_COUNT_COMPARE_FILE && data.isNotLicense()) {
-                        if (!dataFolder.FileInFolderList.Contains(s2)) {
+                        if (!dataFolder.FileInFolderList.Contains(s2) && !dataFolder.CompareFileList.Contains(s2)) {
                             dataFolder.FileInFolderList.Add(s2);
                         }
                     } else {
-                        if (!dataFolder.CompareFileList.Contains(s2)) {
+                        if (!dataFolder.CompareFileList.Contains(s2) && !dataFolder.FileInFolderList.Contains(s2)) {
                             dataFolder.CompareFileList.Add(s2);
                         }
                     }
