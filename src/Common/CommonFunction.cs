@@ -317,7 +317,13 @@ namespace PixelCompare.Common
         /// </summary>
         public static void StopPaint(System.Windows.Forms.Control control)
         {
-            // Every call should be paired with RestartPaint, or the control stays frozen.
+            // Every call should be paired with RestartPaint, or the control stays frozen. A control
+            // without a window has nothing to stop; asking for its Handle here would create the
+            // window before its form's, which Mono leaves off the screen.
+            if (!control.IsHandleCreated)
+            {
+                return;
+            }
             CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, 0, 0);
         }
 
@@ -326,6 +332,10 @@ namespace PixelCompare.Common
         /// </summary>
         public static void RestartPaint(System.Windows.Forms.Control control)
         {
+            if (!control.IsHandleCreated)
+            {
+                return;
+            }
             CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, 1, 0);
             // Redrawing is turned back on, but nothing is drawn until the forced refresh.
             control.Refresh();
