@@ -96,9 +96,8 @@ namespace PixelCompare.Tests
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add((string)text.GetValue(f));
                 DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.None;
-                Button button = f.Controls.OfType<Button>().Where(b => b.Visible)
-                    .OrderBy(b => b.Left).First(b => answer == DialogResult.None || b.Text == answer.ToString());
-                button.PerformClick();
+                Button[] buttons = f.Controls.OfType<Button>().Where(b => b.Visible).OrderBy(b => b.Left).ToArray();
+                (buttons.FirstOrDefault(b => b.Text == answer.ToString()) ?? buttons[0]).PerformClick();
             }
         }
 

@@ -278,6 +278,44 @@ namespace PixelCompare.Tests
         }
 
         [Fact]
+        public void SettingsRedrawTheSamplesKeepTheDroppedAreaImageAndResetToDefaults()
+        {
+            string image = Path.Combine(exe, "sample.png");
+            RulesTests.WriteImage(image, 30, 20);
+            string copied = Path.Combine(exe, CommonConst.SETTING_FOLDER, CommonConst.SETTING_AREA_SAMPLE_IMAGE_FILE_BASE + ".png");
+            try
+            {
+                Ui ui = Ui.Run(u =>
+                {
+                    ControlSetting s = Get<ControlSetting>(u.Form, "controlSetting");
+                    u.Form.showScreen(CommonEnum.ScreenType.SETTING);
+                    PictureBox sample = Get<PictureBox>(s, "pictureImageSampleResult");
+                    Image before = sample.Image;
+                    // as a click does
+                    Get<CheckBox>(s, "checkColorNear").CheckState = CheckState.Checked;
+                    Assert.NotSame(before, sample.Image);
+
+                    // a first drop on a fresh install, where setting/ does not exist yet
+                    Get<CheckBox>(s, "checkArea").Checked = true;
+                    Ui.Call(s, "labelDragAndDropAreaSampleImage_DragDrop", null,
+                        new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { image }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                    Assert.True(File.Exists(copied));
+                    Assert.NotNull(Get<PictureBox>(s, "pictureAreaSampleImage").Image);
+                    Ui.Call(s, "buttonDeleteAreaSampleImage_Click", null, EventArgs.Empty);
+                    Assert.False(File.Exists(copied));
+
+                    Ui.Call(s, "buttonDefault_Click", null, EventArgs.Empty);
+                    Assert.False(Get<CheckBox>(s, "checkArea").Checked);
+                }, DialogResult.Yes, DialogResult.Yes);
+                Assert.Equal(new[] { "見本用画像を削除します。\nよろしいですか。", "デフォルトの設定に戻します。\nよろしいですか？", "終了しますか？" }, ui.Messages);
+            }
+            finally
+            {
+                File.Delete(image);
+            }
+        }
+
+        [Fact]
         public void LicenceScreenShowsEveryTypeUnlicensed()
         {
             Ui.Run(u =>

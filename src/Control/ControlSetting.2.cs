@@ -159,6 +159,8 @@ namespace PixelCompare.Control
                 string saveFilePath = Path.Combine(
                     CommonConst.EXE_FOLDER_PATH, CommonConst.SETTING_FOLDER,
                     CommonConst.SETTING_AREA_SAMPLE_IMAGE_FILE_BASE + Path.GetExtension(getImagePath));
+                // setting/ is made only when the settings are first saved, so a first drop makes it.
+                Directory.CreateDirectory(Path.GetDirectoryName(saveFilePath));
                 File.Copy(getImagePath, saveFilePath, true);
                 // The path is recorded only after the copy succeeds. If the delete worked but the
                 // copy failed, the path stays empty and no sample is shown.
