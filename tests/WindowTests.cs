@@ -84,10 +84,15 @@ namespace PixelCompare.Tests
                 Assert.Equal("比較実行処理が完了しました。", Get<Label>(a, "labelMessage").Text);
                 Assert.Equal(100, Get<ProgressBar>(a, "progressBarCompare").Value);
 
+                // a second run asks about the old results; Yes deletes them first
+                CompareAndWait(u, a);
+
                 u.Form.showScreen(CommonEnum.ScreenType.RESULT);
                 Assert.Equal(5, Get<DataGridView>(Get<ControlResult>(u.Form, "controlResult"), "dataGridViewResult").Rows.Count);
-            }, OK, OK);
-            Assert.Equal(new[] { "比較実行を開始します。よろしいですか？", "比較実行処理が完了しました。", "終了しますか？" }, ui.Messages);
+            }, OK, OK, DialogResult.Yes, OK, OK);
+            Assert.Equal(new[] { "比較実行を開始します。よろしいですか？", "比較実行処理が完了しました。",
+                "比較結果ファイルが存在します。削除しますか？\n\u3000はい：削除する。\n\u3000いいえ：追記する。\n\u3000キャンセル：比較実行をキャンセルする。",
+                "比較実行を開始します。よろしいですか？", "比較実行処理が完了しました。", "終了しますか？" }, ui.Messages);
             string[] lines = ResultLines();
             Assert.Equal(new[] { "0", "2", "64", "0", "0" }, lines.Select(l => l.Split('\t')[4]));
             Assert.Equal(new[] { "f0.png", "f1.png", "f2.png", "f3.png", "f4.png" }, lines.Select(l => l.Split('\t')[1]));
