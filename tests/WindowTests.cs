@@ -139,7 +139,17 @@ namespace PixelCompare.Tests
                     Assert.Equal(3, Get<DataGridView>(p, "dataGridViewCompareFile").SelectedRows[0].Index);
                     Assert.Empty(Get<DataGridView>(p, "dataGridViewFolderFile").SelectedRows.Cast<DataGridViewRow>());
                 }
-            });
+
+                // delete one file, reload the folder, delete all files
+                p1.selectRow(CommonEnum.FolderListType.COMPARE_FILE, 0);
+                Ui.Call(p1, "buttonDelete_Click", null, EventArgs.Empty);
+                Assert.False(File.Exists(Path.Combine(folder1, "f1.png")));
+                Ui.Call(p1, "buttonUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "f0.png", "f2.png", "f3.png", "f4.png", "f5.png" }, f1.CompareFileList);
+                Ui.Call(p1, "buttonDeleteAll_Click", null, EventArgs.Empty);
+                Assert.Empty(Directory.GetFiles(folder1));
+                Assert.Equal(6, Directory.GetFiles(folder2).Length);
+            }, DialogResult.Yes);
         }
 
         [Fact]
@@ -215,10 +225,16 @@ namespace PixelCompare.Tests
             WritePairs(3);
             Ui.Run(u =>
             {
-                CompareAndWait(u, Get<ControlCompareA>(u.Form, "controlCompareA"));
+                // the screen follows a running comparison, its menu off until the run ends
+                Ui.Call(Get<ControlCompareA>(u.Form, "controlCompareA"), "buttonCompare_Click", null, EventArgs.Empty);
                 u.Form.showScreen(CommonEnum.ScreenType.RESULT);
                 ControlResult r = Get<ControlResult>(u.Form, "controlResult");
+                Assert.False(Get<Panel>(r, "panelResultFolderMenu").Enabled);
                 DataGridView grid = Get<DataGridView>(r, "dataGridViewResult");
+                u.WaitUntil(() => grid.Rows.Count == 3 && !Get<DataMain>(u.Form, "dataMain").DataCompare.DuringExecution);
+                u.Form.showScreen(CommonEnum.ScreenType.PIXEL_COMPARE);
+                u.Form.showScreen(CommonEnum.ScreenType.RESULT);
+                Assert.True(Get<Panel>(r, "panelResultFolderMenu").Enabled);
                 grid.Rows[0].Selected = true;
                 Assert.True(Get<Label>(r, "labelSameNoImage").Visible);
                 grid.Rows[1].Selected = true;
