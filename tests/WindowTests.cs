@@ -259,6 +259,8 @@ namespace PixelCompare.Tests
             WritePairs(2);
             Ui.Run(u =>
             {
+                // a run without composition, then one with it, appended to the old results
+                CompareAndWait(u, Get<ControlCompareA>(u.Form, "controlCompareA"));
                 u.Form.showScreen(CommonEnum.ScreenType.SETTING);
                 Get<CheckBox>(Get<ControlSetting>(u.Form, "controlSetting"), "checkComposition").Checked = true;
                 u.Form.showScreen(CommonEnum.ScreenType.PIXEL_COMPARE);
@@ -266,11 +268,14 @@ namespace PixelCompare.Tests
                 u.Form.showScreen(CommonEnum.ScreenType.COMPOSITION);
                 ControlComposition c = Get<ControlComposition>(u.Form, "controlComposition");
                 DataGridView grid = Get<DataGridView>(c, "dataGridViewResult");
-                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(4, grid.Rows.Count);
                 grid.Rows[1].Selected = true;
+                Assert.True(Get<Label>(c, "labelNoData1").Visible);
+                grid.Rows[3].Selected = true;
+                Assert.False(Get<Label>(c, "labelNoData1").Visible);
                 Assert.NotNull(Get<PictureBox>(c, "pictureComposition1Image").Image);
                 Assert.NotNull(Get<PictureBox>(c, "pictureComposition2Image").Image);
-            }, OK, OK);
+            }, OK, OK, DialogResult.No, OK, OK);
             Assert.Single(Directory.GetFiles(Path.Combine(exe, CommonConst.DEFAULT_COMPOSITION_FOLDER_1), "*.bmp"));
             Assert.Single(Directory.GetFiles(Path.Combine(exe, CommonConst.DEFAULT_COMPOSITION_FOLDER_2), "*.bmp"));
         }
