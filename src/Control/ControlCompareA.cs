@@ -171,7 +171,7 @@ namespace PixelCompare.Control
         /// <param name="count">比較中の項目</param>
         public void progressSetting(int percent, int count)
         {
-            this.progressBarCompare.Value = Math.Min(Math.Max(percent, 0), 100);
+            this.progressBarCompare.Value = percent;
             this.controlCompareFolderA1.setIndexCompareProcess(count);
             this.controlCompareFolderA2.setIndexCompareProcess(count);
         }

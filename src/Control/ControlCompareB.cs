@@ -117,7 +117,7 @@ namespace PixelCompare.Control
         /// <param name="percent">進捗率</param>
         public void progressSetting(int percent)
         {
-            this.progressBarCompare.Value = Math.Min(Math.Max(percent, 0), 100);
+            this.progressBarCompare.Value = percent;
         }
 
         /// <summary>

@@ -19,7 +19,6 @@ namespace PixelCompare.Control {
 
 		// 初期化(画面の一覧を作る)
 		public void init() {
-			listBoxScreen.Items.Clear();
 			listBoxScreen.Items.AddRange(screenNames);
 			listBoxScreen.SelectedIndex = 0;
 		}
@@ -30,8 +29,7 @@ namespace PixelCompare.Control {
 				Resources.screen_menu, Resources.screen_comparea, Resources.screen_compareb, Resources.screen_result,
 				Resources.screen_composition, Resources.screen_setting1, Resources.screen_setting2, Resources.screen_setting3,
 				Resources.screen_setting4, Resources.screen_setting5, Resources.screen_licence, Resources.screen_help };
-			int index = listBoxScreen.SelectedIndex;
-			pictureScreen.Image = (index < 0) ? null : images[index];
+			pictureScreen.Image = images[listBoxScreen.SelectedIndex];
 		}
 	}
 }
