@@ -102,12 +102,12 @@ namespace PixelCompare.Tests
         }
 
         /// <summary>Lets the window work until the condition holds.</summary>
-        public void WaitUntil(Func<bool> condition, int seconds = 30)
+        public void WaitUntil(Func<bool> condition)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out");
+                Assert.True(watch.Elapsed.TotalSeconds < 30, "timed out");
                 Application.DoEvents();
                 Thread.Sleep(10);
             }

@@ -13,7 +13,7 @@ namespace PixelCompare.Tests
     /// <summary>The jobs of the main window, started as Program.Main starts it, on the folders beside the exe.</summary>
     public class WindowTests : IDisposable
     {
-        internal static readonly string exe = CommonConst.EXE_FOLDER_PATH;
+        private static readonly string exe = CommonConst.EXE_FOLDER_PATH;
         private static readonly string folder1 = Path.Combine(exe, CommonConst.DEFAULT_FOLDER_1);
         private static readonly string folder2 = Path.Combine(exe, CommonConst.DEFAULT_FOLDER_2);
         private static readonly string resultFile = Path.Combine(exe, CommonConst.DEFAULT_FOLDER_RESULT_NAME, CommonConst.DEFAULT_FILE_RESULT_NAME + ".txt");
