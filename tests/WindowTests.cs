@@ -125,6 +125,7 @@ namespace PixelCompare.Tests
                 Ui.Call(p1, "buttonArrowRightAll_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "f0.png", "f1.png", "f2.png", "f3.png", "f4.png" }, f1.CompareFileList);
                 Assert.Equal(new[] { "f5.png" }, f1.FileInFolderList);
+                Assert.Equal(f1.FileInFolderList, Get<DataGridView>(p1, "dataGridViewFolderFile").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)));
 
                 // down moves the selected file one place
                 p1.selectRow(CommonEnum.FolderListType.COMPARE_FILE, 0);
@@ -204,7 +205,6 @@ namespace PixelCompare.Tests
         [Fact]
         public void CompareScreenBComparesEveryPairOfBothFoldersInNameOrder()
         {
-            WritePairs(7);
             Ui.Run(u =>
             {
                 u.Form.showScreen(CommonEnum.ScreenType.SETTING);
@@ -212,6 +212,8 @@ namespace PixelCompare.Tests
                 u.Form.showScreen(CommonEnum.ScreenType.PIXEL_COMPARE);
                 ControlCompareB b = Get<ControlCompareB>(u.Form, "controlCompareB");
                 Assert.True(b.Visible);
+                // the images come after the screen: the compare button reads the folders
+                WritePairs(7);
                 Assert.Equal(folder2, Get<Label>(b, "labelFolderPath2").Text);
                 CompareAndWait(u, b);
                 Assert.Equal("比較実行処理が完了しました。", Get<Label>(b, "labelMessage").Text);

@@ -91,6 +91,16 @@ namespace PixelCompare.Control
         /// </summary>
         private void buttonCompare_Click(object sender, EventArgs e)
         {
+            // 押された時点の両フォルダーの画像ファイルを読み込む
+            FormLoading f = new FormLoading();
+            f.init(CommonEnum.LoadType.COMPARE, data, this.formMain);
+            // データ読み込みに失敗した場合
+            if (f.ShowDialog() == DialogResult.Abort)
+            {
+                this.setMessage(CommonEnum.MessageType.ERROR, "比較ファイルの読み込みに失敗しました。");
+                return;
+            }
+
             // false は比較実行の開始
             if (this.formMain.eventCompareProcess(CommonEnum.CompareStatus.COMPARE))
             {

@@ -488,7 +488,6 @@ namespace PixelCompare.Control {
                     break;
                 }
                 dataFolder.CompareFileList.Add(s);
-                dataFolder.FileInFolderList.Remove(s);
                 table2.Rows.Add(new object[] { s });
                 // Folder rows are found by name, not by index. The first removal shifts every
                 // later index, so an index lookup would drift.
@@ -498,6 +497,7 @@ namespace PixelCompare.Control {
                         break;
                     }
                 }
+                dataFolder.FileInFolderList.Remove(s);
             }
 
             // 項目選択
