@@ -80,7 +80,7 @@ public void init(CommonEnum.LoadType status, DataMain data, FormMain form)
  * <param name="sender">イベント発生元</param>
  * <param name="e">イベント発生情報</param>
  */
-private void FormLoading_Shown(object sender, EventArgs e)
+private async void FormLoading_Shown(object sender, EventArgs e)
 {
 	// 中央に表示
 	Location = new Point(formMain.Location.X + (formMain.Width - this.Width) / 2, formMain.Location.Y + (formMain.Height - this.Height) / 2);
@@ -93,29 +93,36 @@ private void FormLoading_Shown(object sender, EventArgs e)
 		return;
 	}
 
-	switch (loadStatus)
+	try
 	{
-	case CommonEnum.LoadType.INIT:
-		// The load methods are started without awaiting; each sets DialogResult when done, which
-		// closes the modal dialog.
-		loadDataInit();
-		break;
+		switch (loadStatus)
+		{
+		case CommonEnum.LoadType.INIT:
+			// Each load method sets DialogResult when done, which closes the modal dialog.
+			await loadDataInit();
+			break;
 
-	case CommonEnum.LoadType.COMPARE:
-		loadDataCompareFile();
-		break;
+		case CommonEnum.LoadType.COMPARE:
+			await loadDataCompareFile();
+			break;
 
-	case CommonEnum.LoadType.COMPARE1:
-		loadDataCompareFile1();
-		break;
+		case CommonEnum.LoadType.COMPARE1:
+			await loadDataCompareFile1();
+			break;
 
-	case CommonEnum.LoadType.COMPARE2:
-		loadDataCompareFile2();
-		break;
+		case CommonEnum.LoadType.COMPARE2:
+			await loadDataCompareFile2();
+			break;
 
-	case CommonEnum.LoadType.RESULT:
-		loadDataCompareResult();
-		break;
+		case CommonEnum.LoadType.RESULT:
+			await loadDataCompareResult();
+			break;
+		}
+	}
+	catch (Exception)
+	{
+		// 読み込み中の例外は中断として閉じる
+		DialogResult = DialogResult.Abort;
 	}
 }
 //-------------------------------------------------------------------

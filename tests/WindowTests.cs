@@ -79,6 +79,8 @@ namespace PixelCompare.Tests
                     ControlCompareFolderA p = Get<ControlCompareFolderA>(a, panel);
                     Assert.Equal(5, Get<DataGridView>(p, "dataGridViewCompareFile").Rows.Count);
                     Assert.Equal("f5.png", Get<DataGridView>(p, "dataGridViewFolderFile").Rows[0].Cells[0].Value);
+                    // the preview panel keeps the gap under it that it had at design size
+                    Assert.Equal(p.Height - Get<int>(p, "initControlMarginBottom"), Get<Panel>(p, "panelImage").Bottom);
                 }
                 CompareAndWait(u, a);
                 Assert.Equal("比較実行処理が完了しました。", Get<Label>(a, "labelMessage").Text);
@@ -160,6 +162,7 @@ namespace PixelCompare.Tests
             string drop = Path.Combine(exe, "drop");
             Directory.CreateDirectory(drop);
             RulesTests.WriteImage(Path.Combine(drop, "f5.png"), 3, 3);
+            RulesTests.WriteImage(Path.Combine(drop, "F6.PNG"), 3, 3);
             try
             {
                 Ui.Run(u =>
@@ -168,10 +171,12 @@ namespace PixelCompare.Tests
                     DataFolder f1 = Get<DataMain>(u.Form, "dataMain").DataCompare.Folder1;
                     p1.selectRow(CommonEnum.FolderListType.COMPARE_FILE, 4);
                     Ui.Call(p1, "buttonArrowLeft_Click", null, EventArgs.Empty);
-                    // folder list [f4, f5], compare list [f0..f3]: the dropped f5 overwrites the file
-                    Ui.Call(p1, "dragDrop", (object)new[] { Path.Combine(drop, "f5.png") });
+                    // folder list [f4, f5], compare list [f0..f3]: the dropped f5 overwrites the file,
+                    // and F6.PNG, an image too, joins the compare list
+                    Ui.Call(p1, "dragDrop", (object)new[] { Path.Combine(drop, "f5.png"), Path.Combine(drop, "F6.PNG") });
                     Assert.Equal(new[] { "f4.png", "f5.png" }, f1.FileInFolderList);
-                    Assert.Equal(new[] { "f0.png", "f1.png", "f2.png", "f3.png" }, f1.CompareFileList);
+                    Assert.Equal(new[] { "f0.png", "f1.png", "f2.png", "f3.png", "F6.PNG" }, f1.CompareFileList);
+                    Assert.True(File.Exists(Path.Combine(folder1, "F6.PNG")));
                     Assert.Equal(3, new Bitmap(Path.Combine(folder1, "f5.png")).Width);
                 }, DialogResult.Yes);
             }
@@ -308,9 +313,10 @@ namespace PixelCompare.Tests
         [Fact]
         public void SettingsRedrawTheSamplesKeepTheDroppedAreaImageAndResetToDefaults()
         {
-            string image = Path.Combine(exe, "sample.png");
+            // an upper-case extension, as cameras write
+            string image = Path.Combine(exe, "sample.PNG");
             RulesTests.WriteImage(image, 30, 20);
-            string copied = Path.Combine(exe, CommonConst.SETTING_FOLDER, CommonConst.SETTING_AREA_SAMPLE_IMAGE_FILE_BASE + ".png");
+            string copied = Path.Combine(exe, CommonConst.SETTING_FOLDER, CommonConst.SETTING_AREA_SAMPLE_IMAGE_FILE_BASE + ".PNG");
             try
             {
                 Ui ui = Ui.Run(u =>

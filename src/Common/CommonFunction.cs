@@ -31,7 +31,7 @@ namespace PixelCompare.Common
         /// drawing.
         /// </summary>
         [DllImport("user32", EntryPoint = "SendMessage")]
-        private static extern int SendMessage(IntPtr hWnd, uint Msg, long wParam, long lParam);
+        private static extern int SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
 
         /// <summary   >
         ///     フォルダーを開く
@@ -88,9 +88,9 @@ namespace PixelCompare.Common
 
         public static bool checkExtension(string fileName)
         { 
-            string extension = Path.GetExtension(fileName);
-            // The match is exact and case-sensitive, so ".PNG" or ".Jpg" returns false; a name
-            // with no extension gives "" and never matches.
+            string extension = Path.GetExtension(fileName).ToLowerInvariant();
+            // The match ignores case, so ".PNG" or ".Jpg" is accepted as the folder search finds
+            // them; a name with no extension gives "" and never matches.
             if( extension== CommonConst.TARGET_EXTENSION[0]
                 || extension == CommonConst.TARGET_EXTENSION[1]
                 || extension == CommonConst.TARGET_EXTENSION[2]
@@ -324,7 +324,7 @@ namespace PixelCompare.Common
             {
                 return;
             }
-            CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, 0, 0);
+            CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, IntPtr.Zero, IntPtr.Zero);
         }
 
         /// <summary   >
@@ -336,7 +336,7 @@ namespace PixelCompare.Common
             {
                 return;
             }
-            CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, 1, 0);
+            CommonFunction.SendMessage(control.Handle, CommonFunction.WM_SETREDRAW, (IntPtr)1, IntPtr.Zero);
             // Redrawing is turned back on, but nothing is drawn until the forced refresh.
             control.Refresh();
         }

@@ -683,8 +683,9 @@ namespace PixelCompare.Control {
 
         // 無視する拡張子なら、True
         private bool checkNoExtension(string fileName) {
-            string extension = Path.GetExtension(fileName);
-            // True means the extension is not in TARGET_EXTENSION, so the file is skipped.
+            string extension = Path.GetExtension(fileName).ToLowerInvariant();
+            // True means the extension, in any case, is not in TARGET_EXTENSION, so the file is
+            // skipped.
             return CommonConst.TARGET_EXTENSION.Contains(extension) ? false : true;
         }
 
@@ -850,13 +851,20 @@ namespace PixelCompare.Control {
                     Bitmap temp = new Bitmap(width, height, PixelFormat.Format32bppArgb);
                     using (Graphics g = Graphics.FromImage(temp)) {
                         g.DrawImage(image, 0, 0, image.Width, image.Height);
-                        g.DrawRectangle(new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH),
-                            dataSetting.SettingArea.RectArea);
+                        using (Pen pen = new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH)) {
+                            g.DrawRectangle(pen, dataSetting.SettingArea.RectArea);
+                        }
                     }
+                    image.Dispose();
                     image = temp;
                 }
 
-                CommonFunction.changePictureBoxImage(pictureImage, CommonFunction.adjustImage(pictureImage, image));
+                // 縮小した場合は元の画像を解放する
+                Bitmap adjusted = CommonFunction.adjustImage(pictureImage, image);
+                if (adjusted != image) {
+                    image.Dispose();
+                }
+                CommonFunction.changePictureBoxImage(pictureImage, adjusted);
                 pictureImage.Cursor = Cursors.Hand;
                 labelLoadImageError.Visible = false;
 
@@ -1113,7 +1121,7 @@ namespace PixelCompare.Control {
             panelDataGridViewFolderFileFrame.Height = initControlHeight1 + heightUp;
             panelCompareFileFrame.Height = initControlHeight2 + heightUp;
             panelImage.Height = initControlHeight3 + heightUp;
-            panelImage.Top = this.Height - initControlMarginBottom - pictureImage.Height;
+            panelImage.Top = this.Height - initControlMarginBottom - panelImage.Height;
             panelImage.Width = this.Width - initControlMargin * 2;
             panelImageTitle.Top = panelImage.Top - panelImageTitle.Height;
             panelImageTitle.Width = panelImage.Width;

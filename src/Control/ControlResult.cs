@@ -344,14 +344,23 @@ namespace PixelCompare.Control
                         // stays transparent.
                         g.DrawImage(bitmap, 0, 0, bitmap.Width, bitmap.Height);
                         // 比較範囲を表示
-                        g.DrawRectangle(new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH), rect);
+                        using (Pen pen = new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH))
+                        {
+                            g.DrawRectangle(pen, rect);
+                        }
                     }
 
+                    bitmap.Dispose();
                     bitmap = new_bitmap;
                 }
 
-                // サイズ調整（画像コントロールのサイズに合わせる）
-                CommonFunction.changePictureBoxImage(picture, CommonFunction.adjustImage(picture, bitmap));
+                // サイズ調整（画像コントロールのサイズに合わせる）、縮小した場合は元の画像を解放する
+                Bitmap adjusted = CommonFunction.adjustImage(picture, bitmap);
+                if (adjusted != bitmap)
+                {
+                    bitmap.Dispose();
+                }
+                CommonFunction.changePictureBoxImage(picture, adjusted);
 
                 // カーソル変更
                 picture.Cursor = Cursors.Hand;
@@ -617,10 +626,10 @@ namespace PixelCompare.Control
                         l.RemoveAt(idx + 1);
                     }
                     File.WriteAllLines(filePath, l, CommonConst.FILE_ENCODING);
-
-                    // 比較結果情報削除
-                    data.DataResult.DataDetail.RemoveAt(idx);
                 }
+
+                // 比較結果情報削除
+                data.DataResult.DataDetail.RemoveAt(idx);
             }
             catch (Exception)
             {

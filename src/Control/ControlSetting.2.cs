@@ -54,6 +54,8 @@ namespace PixelCompare.Control
                         }
                     }
                 }
+                // リソースの見本画像は取得の度に作られるので解放する
+                sampleColorResultBitmap.Dispose();
                 CommonFunction.changePictureBoxImage(pictureImageSampleResult, resultBitmap);
             }
             catch (Exception)
@@ -240,16 +242,23 @@ namespace PixelCompare.Control
                         Rectangle drawArea = new Rectangle(
                             area.X + 1, area.Y + 1,
                             area.Width - 2 <= 0 ? 1 : area.Width - 2, area.Height - 2 <= 0 ? 1 : area.Height - 2);
-                        graphics.DrawRectangle(
-                            new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH), drawArea);
+                        using (Pen pen = new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH))
+                        {
+                            graphics.DrawRectangle(pen, drawArea);
+                        }
                     }
                     // The loaded file bitmap is released once it has been copied onto the larger
                     // canvas. Only the canvas is passed on and shown.
                     areaBitmap.Dispose();
                     areaBitmap = expansionBitmap;
                 }
-                CommonFunction.changePictureBoxImage(
-                    pictureAreaSampleImage, CommonFunction.adjustImage(pictureAreaSampleImage, areaBitmap));
+                // 縮小した場合は元の画像を解放する
+                Bitmap adjusted = CommonFunction.adjustImage(pictureAreaSampleImage, areaBitmap);
+                if (adjusted != areaBitmap)
+                {
+                    areaBitmap.Dispose();
+                }
+                CommonFunction.changePictureBoxImage(pictureAreaSampleImage, adjusted);
             }
             catch (PathTooLongException)
             {
@@ -443,6 +452,9 @@ namespace PixelCompare.Control
                         }
                     }
                 }
+                // リソースの見本画像は取得の度に作られるので解放する
+                sampleChangedCompositionBitmap.Dispose();
+                sampleColorResultBitmap.Dispose();
                 // Ownership of the composed bitmap passes to the picture box here. It is disposed
                 // in this method only on the error path.
                 CommonFunction.changePictureBoxImage(pictureImageSampleComposition, compositionBitmap);

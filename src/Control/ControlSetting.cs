@@ -1054,10 +1054,9 @@ namespace PixelCompare.Control
             baseColor = false;
             foreach (Color color in this.baseColorList)
             {
-                // Color's == compares the ARGB value and also whether the colour is known or
-                // named. So Color.Red and Color.FromArgb(255, 0, 0) are not equal, and a named
-                // colour stored as plain ARGB is treated as a custom colour.
-                if (colorPixelSame.BackColor == color)
+                // Only the ARGB values are compared, so Color.Red and Color.FromArgb(255, 0, 0)
+                // count as the same base colour.
+                if (colorPixelSame.BackColor.ToArgb() == color.ToArgb())
                 {
                     baseColor = true;
                     break;
@@ -1080,7 +1079,7 @@ namespace PixelCompare.Control
                 // Same base-colour check for the differing-pixel colour. It is added after the
                 // equal-pixel colour, so the order of custom slots follows Same, NotSame, None,
                 // Near.
-                if (colorPixelNotSame.BackColor == color)
+                if (colorPixelNotSame.BackColor.ToArgb() == color.ToArgb())
                 {
                     baseColor = true;
                     break;
@@ -1098,7 +1097,7 @@ namespace PixelCompare.Control
             foreach (Color color in this.baseColorList)
             {
                 // Same base-colour check for the missing-pixel colour.
-                if (colorPixelNone.BackColor == color)
+                if (colorPixelNone.BackColor.ToArgb() == color.ToArgb())
                 {
                     baseColor = true;
                     break;
@@ -1117,7 +1116,7 @@ namespace PixelCompare.Control
             {
                 // Same base-colour check for the near colour. It runs even when the near-colour
                 // option is off, so a custom near colour still takes a slot.
-                if (colorPixelNear.BackColor == color)
+                if (colorPixelNear.BackColor.ToArgb() == color.ToArgb())
                 {
                     baseColor = true;
                     break;
