@@ -179,7 +179,8 @@ namespace PixelCompare.Common
         public static Bitmap adjustImage(PictureBox picture, Bitmap bitmap)
         {
             // Returns the same bitmap when it already fits, a new scaled bitmap when it is too
-            // large, or null on null input or failure; the caller owns any new bitmap.
+            // large (the given one is then disposed), or null on null input or failure; the caller
+            // owns any new bitmap.
             Bitmap bitmapSetting = null;
             try
             {
@@ -241,6 +242,8 @@ namespace PixelCompare.Common
                     graphic.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphic.DrawImage(bitmap, 0, 0, outputWidth, outputHeight);
                 }
+                // 縮小した場合は元の画像を解放する
+                bitmap.Dispose();
 
             }
             catch (Exception)

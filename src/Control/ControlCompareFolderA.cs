@@ -859,12 +859,7 @@ namespace PixelCompare.Control {
                     image = temp;
                 }
 
-                // 縮小した場合は元の画像を解放する
-                Bitmap adjusted = CommonFunction.adjustImage(pictureImage, image);
-                if (adjusted != image) {
-                    image.Dispose();
-                }
-                CommonFunction.changePictureBoxImage(pictureImage, adjusted);
+                CommonFunction.changePictureBoxImage(pictureImage, CommonFunction.adjustImage(pictureImage, image));
                 pictureImage.Cursor = Cursors.Hand;
                 labelLoadImageError.Visible = false;
 

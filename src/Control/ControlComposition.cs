@@ -326,13 +326,8 @@ namespace PixelCompare.Control
                 // format, turns on this box's error label instead of propagating.
                 Bitmap bitmap = new Bitmap(filePath);
                 
-                // 画像の読み込み、表示（縮小した場合は元の画像を解放する）
-                Bitmap adjusted = CommonFunction.adjustImage(picture, bitmap);
-                if (adjusted != bitmap)
-                {
-                    bitmap.Dispose();
-                }
-                CommonFunction.changePictureBoxImage(picture, adjusted);
+                // 画像の読み込み、表示
+                CommonFunction.changePictureBoxImage(picture, CommonFunction.adjustImage(picture, bitmap));
 
                 // The hand cursor signals that a click will open the file; every other path resets
                 // it to the default cursor.

@@ -354,13 +354,8 @@ namespace PixelCompare.Control
                     bitmap = new_bitmap;
                 }
 
-                // サイズ調整（画像コントロールのサイズに合わせる）、縮小した場合は元の画像を解放する
-                Bitmap adjusted = CommonFunction.adjustImage(picture, bitmap);
-                if (adjusted != bitmap)
-                {
-                    bitmap.Dispose();
-                }
-                CommonFunction.changePictureBoxImage(picture, adjusted);
+                // サイズ調整（画像コントロールのサイズに合わせる）
+                CommonFunction.changePictureBoxImage(picture, CommonFunction.adjustImage(picture, bitmap));
 
                 // カーソル変更
                 picture.Cursor = Cursors.Hand;

@@ -252,13 +252,8 @@ namespace PixelCompare.Control
                     areaBitmap.Dispose();
                     areaBitmap = expansionBitmap;
                 }
-                // 縮小した場合は元の画像を解放する
-                Bitmap adjusted = CommonFunction.adjustImage(pictureAreaSampleImage, areaBitmap);
-                if (adjusted != areaBitmap)
-                {
-                    areaBitmap.Dispose();
-                }
-                CommonFunction.changePictureBoxImage(pictureAreaSampleImage, adjusted);
+                CommonFunction.changePictureBoxImage(
+                    pictureAreaSampleImage, CommonFunction.adjustImage(pictureAreaSampleImage, areaBitmap));
             }
             catch (PathTooLongException)
             {
