@@ -867,7 +867,7 @@ namespace PixelCompare.Control
             this.DoubleBuffered = true;
             this.Name = "ControlComposition";
             this.Size = new System.Drawing.Size(1015, 681);
-            this.Resize += new System.EventHandler(this.ControlResult_Resize);
+            this.Resize += new System.EventHandler(this.ControlComposition_Resize);
             this.panelControlTitle.ResumeLayout(false);
             this.panelControlTitle.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.iconControl)).EndInit();

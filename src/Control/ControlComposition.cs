@@ -128,7 +128,7 @@ namespace PixelCompare.Control
             }
 
             // サイズ調整
-            this.ControlResult_Resize(null, null);
+            this.ControlComposition_Resize(null, null);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace PixelCompare.Control
         /// <summary>
         /// サイズ変更時の処理
         /// </summary>
-        private void ControlResult_Resize(object sender, EventArgs e)
+        private void ControlComposition_Resize(object sender, EventArgs e)
         {
             // Width
             int addWidth = (this.Width - this.initWidth) / 3;
