@@ -95,38 +95,38 @@ namespace PixelCompare.Control {
 		// ////////////////////////////////////////////////////////////////////////////////
 		// リサイズ
 		private void ControlHelp_Resize(object sender, System.EventArgs e) {
-			// 幅を取得する(本家を参考に再現しているので、本家の値をそののまま使用している)
-			int BtnW = (panelHelpMainLine.Width + 4) / 5;
+			// 幅を取得する
+			int buttonWidth = (panelHelpMainLine.Width + 4) / 5;
 			// Spread the remainder one pixel each over the leftmost buttons. With the designer
 			// panel width of 990, 994 / 5 = 198 remainder 4, so the first four buttons get 199 and
 			// the last gets 198, as in the designer layout.
-			int BtnR = (panelHelpMainLine.Width + 4) % 5;
+			int buttonRemainder = (panelHelpMainLine.Width + 4) % 5;
 			// ボタン移動
-			buttonHelpApplication.Width = BtnW;
-			if (BtnR > 0) {
+			buttonHelpApplication.Width = buttonWidth;
+			if (buttonRemainder > 0) {
 				buttonHelpApplication.Width++;
 			}
 			// Each button starts one pixel left of the previous button's right edge, so
 			// neighbouring flat borders overlap into a single line. The "+ 4" in the width makes
 			// up for those four overlaps.
 			buttonHelpScreen.Left = buttonHelpApplication.Left + buttonHelpApplication.Width - 1;
-			buttonHelpScreen.Width = BtnW;
-			if (BtnR > 1) {
+			buttonHelpScreen.Width = buttonWidth;
+			if (buttonRemainder > 1) {
 				buttonHelpScreen.Width++;
 			}
 			buttonHelpHowto.Left = buttonHelpScreen.Left + buttonHelpScreen.Width - 1;
-			buttonHelpHowto.Width = BtnW;
-			if (BtnR > 2) {
+			buttonHelpHowto.Width = buttonWidth;
+			if (buttonRemainder > 2) {
 				buttonHelpHowto.Width++;
 			}
 			buttonHelpLicense.Left = buttonHelpHowto.Left + buttonHelpHowto.Width - 1;
-			buttonHelpLicense.Width = BtnW;
-			if (BtnR > 3) {
+			buttonHelpLicense.Width = buttonWidth;
+			if (buttonRemainder > 3) {
 				buttonHelpLicense.Width++;
 			}
 			buttonHelpOldVersion.Left = buttonHelpLicense.Left + buttonHelpLicense.Width - 1;
 			// The last button never takes the extra pixel, because the remainder is at most 4.
-			buttonHelpOldVersion.Width = BtnW;
+			buttonHelpOldVersion.Width = buttonWidth;
 		}
 
 		// ////////////////////////////////////////////////////////////////////////////////
