@@ -62,8 +62,8 @@ namespace PixelCompare.Control
         private PictureBox iconTypeA;
         private PictureBox iconTypeC;
         private PictureBox iconTypeB;
-        private Label label1;
-        private Label label2;
+        private Label labelLimit5;
+        private Label labelLimit6;
 
         public ControlLicense()
         {
@@ -115,8 +115,8 @@ namespace PixelCompare.Control
             this.labelLicenseTitle = new Label();
             this.iconLicense = new PictureBox();
             this.panelLimit = new Panel();
-            this.label2 = new Label();
-            this.label1 = new Label();
+            this.labelLimit6 = new Label();
+            this.labelLimit5 = new Label();
             this.labelLimit4 = new Label();
             this.labelLimit3 = new Label();
             this.labelLimit2 = new Label();
@@ -443,8 +443,8 @@ namespace PixelCompare.Control
             this.panelLimit.Anchor = anchorTopWide;
             this.panelLimit.BackColor = lightColor;
             this.panelLimit.BorderStyle = BorderStyle.FixedSingle;
-            this.panelLimit.Controls.Add(this.label2);
-            this.panelLimit.Controls.Add(this.label1);
+            this.panelLimit.Controls.Add(this.labelLimit6);
+            this.panelLimit.Controls.Add(this.labelLimit5);
             this.panelLimit.Controls.Add(this.labelLimit4);
             this.panelLimit.Controls.Add(this.labelLimit3);
             this.panelLimit.Controls.Add(this.labelLimit2);
@@ -454,29 +454,29 @@ namespace PixelCompare.Control
             this.panelLimit.Size = new Size(990, 235);
             this.panelLimit.TabIndex = 63;
             // 
-            // label2
+            // labelLimit6
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = boldFont;
-            this.label2.ForeColor = textColor;
-            this.label2.ImageAlign = ContentAlignment.MiddleLeft;
-            this.label2.Location = new Point(25, 190);
-            this.label2.Name = "label2";
-            this.label2.Size = new Size(391, 21);
-            this.label2.TabIndex = 65;
-            this.label2.Text = "●\u3000合成画像設定機能は、一部機能に制限がかかります。";
+            this.labelLimit6.AutoSize = true;
+            this.labelLimit6.Font = boldFont;
+            this.labelLimit6.ForeColor = textColor;
+            this.labelLimit6.ImageAlign = ContentAlignment.MiddleLeft;
+            this.labelLimit6.Location = new Point(25, 190);
+            this.labelLimit6.Name = "labelLimit6";
+            this.labelLimit6.Size = new Size(391, 21);
+            this.labelLimit6.TabIndex = 65;
+            this.labelLimit6.Text = "●\u3000合成画像設定機能は、一部機能に制限がかかります。";
             // 
-            // label1
+            // labelLimit5
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = boldFont;
-            this.label1.ForeColor = textColor;
-            this.label1.ImageAlign = ContentAlignment.MiddleLeft;
-            this.label1.Location = new Point(25, 155);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(391, 21);
-            this.label1.TabIndex = 64;
-            this.label1.Text = "●\u3000比較範囲設定機能は、一部機能に制限がかかります。";
+            this.labelLimit5.AutoSize = true;
+            this.labelLimit5.Font = boldFont;
+            this.labelLimit5.ForeColor = textColor;
+            this.labelLimit5.ImageAlign = ContentAlignment.MiddleLeft;
+            this.labelLimit5.Location = new Point(25, 155);
+            this.labelLimit5.Name = "labelLimit5";
+            this.labelLimit5.Size = new Size(391, 21);
+            this.labelLimit5.TabIndex = 64;
+            this.labelLimit5.Text = "●\u3000比較範囲設定機能は、一部機能に制限がかかります。";
             // 
             // labelLimit4
             // 
