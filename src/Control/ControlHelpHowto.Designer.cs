@@ -13,11 +13,11 @@ namespace PixelCompare.Control {
 
 		// ////////////////////////////////////////////////////////////////////////////////
 		private FlowLayoutPanel panelHowto;
-		private PictureBox picture_howto_comparea;
-		private PictureBox picture_howto_compareb;
-		private PictureBox picture_howto_comparec;
-		private PictureBox picture_howto_result;
-		private PictureBox picture_howto_composition;
+		private PictureBox pictureHowtoCompareA;
+		private PictureBox pictureHowtoCompareB;
+		private PictureBox pictureHowtoCompareC;
+		private PictureBox pictureHowtoResult;
+		private PictureBox pictureHowtoComposition;
 
 		// ////////////////////////////////////////////////////////////////////////////////
 		protected override void Dispose(bool disposing) {
@@ -31,11 +31,11 @@ namespace PixelCompare.Control {
 		// 画面描写
 		private void InitializeComponent() {
 			this.panelHowto = new FlowLayoutPanel();
-			this.picture_howto_comparea = new PictureBox();
-			this.picture_howto_compareb = new PictureBox();
-			this.picture_howto_comparec = new PictureBox();
-			this.picture_howto_result = new PictureBox();
-			this.picture_howto_composition = new PictureBox();
+			this.pictureHowtoCompareA = new PictureBox();
+			this.pictureHowtoCompareB = new PictureBox();
+			this.pictureHowtoCompareC = new PictureBox();
+			this.pictureHowtoResult = new PictureBox();
+			this.pictureHowtoComposition = new PictureBox();
 			this.SuspendLayout();
 			// 
 			// panelHowto
@@ -46,26 +46,26 @@ namespace PixelCompare.Control {
 			this.panelHowto.FlowDirection = FlowDirection.TopDown;
 			this.panelHowto.Name = "panelHowto";
 			this.panelHowto.WrapContents = false;
-			this.panelHowto.Controls.Add(this.picture_howto_comparea);
-			this.picture_howto_comparea.Image = global::PixelCompare.Properties.Resources.howto_comparea;
-			this.picture_howto_comparea.Name = "picture_howto_comparea";
-			this.picture_howto_comparea.SizeMode = PictureBoxSizeMode.AutoSize;
-			this.panelHowto.Controls.Add(this.picture_howto_compareb);
-			this.picture_howto_compareb.Image = global::PixelCompare.Properties.Resources.howto_compareb;
-			this.picture_howto_compareb.Name = "picture_howto_compareb";
-			this.picture_howto_compareb.SizeMode = PictureBoxSizeMode.AutoSize;
-			this.panelHowto.Controls.Add(this.picture_howto_comparec);
-			this.picture_howto_comparec.Image = global::PixelCompare.Properties.Resources.howto_comparec;
-			this.picture_howto_comparec.Name = "picture_howto_comparec";
-			this.picture_howto_comparec.SizeMode = PictureBoxSizeMode.AutoSize;
-			this.panelHowto.Controls.Add(this.picture_howto_result);
-			this.picture_howto_result.Image = global::PixelCompare.Properties.Resources.howto_result;
-			this.picture_howto_result.Name = "picture_howto_result";
-			this.picture_howto_result.SizeMode = PictureBoxSizeMode.AutoSize;
-			this.panelHowto.Controls.Add(this.picture_howto_composition);
-			this.picture_howto_composition.Image = global::PixelCompare.Properties.Resources.howto_composition;
-			this.picture_howto_composition.Name = "picture_howto_composition";
-			this.picture_howto_composition.SizeMode = PictureBoxSizeMode.AutoSize;
+			this.panelHowto.Controls.Add(this.pictureHowtoCompareA);
+			this.pictureHowtoCompareA.Image = global::PixelCompare.Properties.Resources.howto_comparea;
+			this.pictureHowtoCompareA.Name = "pictureHowtoCompareA";
+			this.pictureHowtoCompareA.SizeMode = PictureBoxSizeMode.AutoSize;
+			this.panelHowto.Controls.Add(this.pictureHowtoCompareB);
+			this.pictureHowtoCompareB.Image = global::PixelCompare.Properties.Resources.howto_compareb;
+			this.pictureHowtoCompareB.Name = "pictureHowtoCompareB";
+			this.pictureHowtoCompareB.SizeMode = PictureBoxSizeMode.AutoSize;
+			this.panelHowto.Controls.Add(this.pictureHowtoCompareC);
+			this.pictureHowtoCompareC.Image = global::PixelCompare.Properties.Resources.howto_comparec;
+			this.pictureHowtoCompareC.Name = "pictureHowtoCompareC";
+			this.pictureHowtoCompareC.SizeMode = PictureBoxSizeMode.AutoSize;
+			this.panelHowto.Controls.Add(this.pictureHowtoResult);
+			this.pictureHowtoResult.Image = global::PixelCompare.Properties.Resources.howto_result;
+			this.pictureHowtoResult.Name = "pictureHowtoResult";
+			this.pictureHowtoResult.SizeMode = PictureBoxSizeMode.AutoSize;
+			this.panelHowto.Controls.Add(this.pictureHowtoComposition);
+			this.pictureHowtoComposition.Image = global::PixelCompare.Properties.Resources.howto_composition;
+			this.pictureHowtoComposition.Name = "pictureHowtoComposition";
+			this.pictureHowtoComposition.SizeMode = PictureBoxSizeMode.AutoSize;
 			// 
 			// ControlHelpHowto
 			// 
