@@ -2,15 +2,12 @@
 using PixelCompare.Common;
 using PixelCompare.Data;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-
-using Path = System.IO.Path;
-using DColor = System.Drawing.Color;
-using DPoint = System.Drawing.Point;
 #endregion
 
 namespace PixelCompare.Control
@@ -153,21 +150,21 @@ namespace PixelCompare.Control
         public void reflectData()
         {
             // リストクリア
-            DataTable d = this.dataSetResult.Tables[0];
-            d.Rows.Clear();
+            DataTable table = this.dataSetResult.Tables[0];
+            table.Rows.Clear();
 
-            foreach (DataResultDetail l in data.DataResult.DataDetail)
+            foreach (DataResultDetail detail in data.DataResult.DataDetail)
             {
                 // 行追加
-                DataRow r = d.NewRow();
-                r[0] = l.Time;
-                r[1] = l.FileName1;
-                r[2] = l.FileName2;
-                r[3] = l.ResultFileName;
-                r[4] = CommonFunction.editComma(l.CountNotSame);
-                r[5] = CommonFunction.editComma(l.CountNear);
+                DataRow row = table.NewRow();
+                row[0] = detail.Time;
+                row[1] = detail.FileName1;
+                row[2] = detail.FileName2;
+                row[3] = detail.ResultFileName;
+                row[4] = CommonFunction.editComma(detail.CountNotSame);
+                row[5] = CommonFunction.editComma(detail.CountNear);
                 // 行追加
-                d.Rows.Add(r);
+                table.Rows.Add(row);
             }
         }
 
@@ -177,27 +174,27 @@ namespace PixelCompare.Control
         public void reflectDifferenceData()
         {
             // リストクリア
-            DataTable d = this.dataSetResult.Tables[0];
+            DataTable table = this.dataSetResult.Tables[0];
             // 反映対象データがない場合、処理しない
-            if (d.Rows.Count >= data.DataResult.DataDetail.Count)
+            if (table.Rows.Count >= data.DataResult.DataDetail.Count)
             {
                 return;
             }
 
             // 差分データのみ追加
-            for (int i = d.Rows.Count; i < data.DataResult.DataDetail.Count; i++)
+            for (int i = table.Rows.Count; i < data.DataResult.DataDetail.Count; i++)
             {
-                DataResultDetail l = data.DataResult.DataDetail[i];
+                DataResultDetail detail = data.DataResult.DataDetail[i];
                 // 行追加
-                DataRow r = d.NewRow();
-                r[0] = l.Time;
-                r[1] = l.FileName1;
-                r[2] = l.FileName2;
-                r[3] = l.ResultFileName;
-                r[4] = CommonFunction.editComma(l.CountNotSame);
-                r[5] = CommonFunction.editComma(l.CountNear);
+                DataRow row = table.NewRow();
+                row[0] = detail.Time;
+                row[1] = detail.FileName1;
+                row[2] = detail.FileName2;
+                row[3] = detail.ResultFileName;
+                row[4] = CommonFunction.editComma(detail.CountNotSame);
+                row[5] = CommonFunction.editComma(detail.CountNear);
                 // 行追加
-                d.Rows.Add(r);
+                table.Rows.Add(row);
             }
         }
 
@@ -252,37 +249,37 @@ namespace PixelCompare.Control
             // list's order and must not be sorted; the columns are set NotSortable.
             int selectIndex = this.dataGridViewResult.SelectedRows[0].Index;
 
-            DataResultDetail r = data.DataResult.DataDetail[selectIndex];
+            DataResultDetail detail = data.DataResult.DataDetail[selectIndex];
 
             // ファイルパス（比較画像１）
-            if (!string.IsNullOrEmpty(r.FileName1))
+            if (!string.IsNullOrEmpty(detail.FileName1))
             {
-                this.filePathImage1 = Path.Combine(data.DataCompare.Folder1.FolderPath, r.FileName1);
+                this.filePathImage1 = Path.Combine(data.DataCompare.Folder1.FolderPath, detail.FileName1);
             }
             // ファイルパス（比較画像２）
-            if (!string.IsNullOrEmpty(r.FileName2))
+            if (!string.IsNullOrEmpty(detail.FileName2))
             {
-                this.filePathImage2 = Path.Combine(data.DataCompare.Folder2.FolderPath, r.FileName2);
+                this.filePathImage2 = Path.Combine(data.DataCompare.Folder2.FolderPath, detail.FileName2);
             }
 
             // 同一メッセージ非表示
             this.labelSameNoImage.Visible = false;
             // ファイルパス（結果）
-            if (!string.IsNullOrEmpty(r.ResultFileName))
+            if (!string.IsNullOrEmpty(detail.ResultFileName))
             {
-                this.filePathResultImage = Path.Combine(data.DataResult.FolderResultPath, r.ResultFileName);
+                this.filePathResultImage = Path.Combine(data.DataResult.FolderResultPath, detail.ResultFileName);
             }
             // 結果画像が表示できない場合、かつ、比較画像１と比較画像２が同一の場合
-            else if ((string.IsNullOrEmpty(r.CountNotSame) || r.CountNotSame == "0") &&
-                     (string.IsNullOrEmpty(r.CountNear) || r.CountNear == "0"))
+            else if ((string.IsNullOrEmpty(detail.CountNotSame) || detail.CountNotSame == "0") &&
+                     (string.IsNullOrEmpty(detail.CountNear) || detail.CountNear == "0"))
             {
                 // 同一メッセージ表示
                 this.labelSameNoImage.Visible = true;
             }
 
             // 比較画像を表示
-            this.showImage(this.pictureCompareImage1, this.filePathImage1, r.AreaRect, this.labelLoadImageError1);
-            this.showImage(this.pictureCompareImage2, this.filePathImage2, r.AreaRect, this.labelLoadImageError2);
+            this.showImage(this.pictureCompareImage1, this.filePathImage1, detail.AreaRect, this.labelLoadImageError1);
+            this.showImage(this.pictureCompareImage2, this.filePathImage2, detail.AreaRect, this.labelLoadImageError2);
             // 比較結果画像を表示
             this.showImage(this.pictureResultImage, this.filePathResultImage, new Rectangle(-1, -1, 0, 0),
                                                this.labelLoadImageErrorResult);
@@ -335,10 +332,10 @@ namespace PixelCompare.Control
                         height = rect.Y + rect.Height;
                     }
 
-                    Bitmap new_bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
+                    Bitmap expansionBitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
 
                     // 画像取得
-                    using (Graphics g = Graphics.FromImage(new_bitmap))
+                    using (Graphics g = Graphics.FromImage(expansionBitmap))
                     {
                         // The source is drawn at its own size, so any enlarged part of the canvas
                         // stays transparent.
@@ -351,7 +348,7 @@ namespace PixelCompare.Control
                     }
 
                     bitmap.Dispose();
-                    bitmap = new_bitmap;
+                    bitmap = expansionBitmap;
                 }
 
                 // サイズ調整（画像コントロールのサイズに合わせる）
@@ -570,7 +567,7 @@ namespace PixelCompare.Control
             int idx = this.dataGridViewResult.SelectedRows[0].Index;
 
             // 比較結果情報取得
-            DataResultDetail r = data.DataResult.DataDetail[idx];
+            DataResultDetail detail = data.DataResult.DataDetail[idx];
 
             // 確認メッセージ
             if (MessageBox.Show("選択データを削除します。\nよろしいですか。", "選択削除",
@@ -589,21 +586,21 @@ namespace PixelCompare.Control
                 GC.WaitForPendingFinalizers();
 
                 // 比較結果ファイル削除
-                if (File.Exists(Path.Combine(data.DataResult.FolderResultPath, r.ResultFileName)))
+                if (File.Exists(Path.Combine(data.DataResult.FolderResultPath, detail.ResultFileName)))
                 {
-                    File.Delete(Path.Combine(data.DataResult.FolderResultPath, r.ResultFileName));
+                    File.Delete(Path.Combine(data.DataResult.FolderResultPath, detail.ResultFileName));
                 }
 
                 // 比較用合成画像ファイル削除
                 // 比較画像１
-                if (File.Exists(Path.Combine(data.DataResult.FolderComposition1Path, r.FileNameComposition1)))
+                if (File.Exists(Path.Combine(data.DataResult.FolderComposition1Path, detail.FileNameComposition1)))
                 {
-                    File.Delete(Path.Combine(data.DataResult.FolderComposition1Path, r.FileNameComposition1));
+                    File.Delete(Path.Combine(data.DataResult.FolderComposition1Path, detail.FileNameComposition1));
                 }
                 // 比較画像２
-                if (File.Exists(Path.Combine(data.DataResult.FolderComposition2Path, r.FileNameComposition2)))
+                if (File.Exists(Path.Combine(data.DataResult.FolderComposition2Path, detail.FileNameComposition2)))
                 {
-                    File.Delete(Path.Combine(data.DataResult.FolderComposition2Path, r.FileNameComposition2));
+                    File.Delete(Path.Combine(data.DataResult.FolderComposition2Path, detail.FileNameComposition2));
                 }
 
                 // 比較結果情報ファイル取得
@@ -612,15 +609,15 @@ namespace PixelCompare.Control
                 if (File.Exists(filePath))
                 {
                     // 比較結果情報読み込み
-                    var l = new System.Collections.Generic.List<string>(File.ReadAllLines(filePath, CommonConst.FILE_ENCODING));
+                    List<string> lines = new List<string>(File.ReadAllLines(filePath, CommonConst.FILE_ENCODING));
                     // 読み込み結果がヘッダ行より多い場合
-                    if (l.Count > idx + 1)
+                    if (lines.Count > idx + 1)
                     {
                         // The file's first line is a header, so result idx sits on line idx + 1.
                         // For example, idx 2 removes the fourth line.
-                        l.RemoveAt(idx + 1);
+                        lines.RemoveAt(idx + 1);
                     }
-                    File.WriteAllLines(filePath, l, CommonConst.FILE_ENCODING);
+                    File.WriteAllLines(filePath, lines, CommonConst.FILE_ENCODING);
                 }
 
                 // 比較結果情報削除
@@ -689,38 +686,38 @@ namespace PixelCompare.Control
                 GC.WaitForPendingFinalizers();
 
                 // 設定ファイル情報取得
-                DataSetting s = data.getSetting();
+                DataSetting setting = data.getSetting();
 
                 // 比較結果格納フォルダーが存在する場合
                 if (Directory.Exists(data.DataResult.FolderResultPath))
                 {
                     // 比較結果情報ファイル削除
-                    foreach (string f in Directory.GetFiles(data.DataResult.FolderResultPath, s.SettingResult.FileResultName + ".txt"))
+                    foreach (string filePath in Directory.GetFiles(data.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt"))
                     {
-                        File.Delete(f);
+                        File.Delete(filePath);
                     }
                     // 比較結果画像ファイル削除
-                    foreach (string f in Directory.GetFiles(data.DataResult.FolderResultPath, s.SettingResult.FileImageName + "*.bmp"))
+                    foreach (string filePath in Directory.GetFiles(data.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp"))
                     {
-                        File.Delete(f);
+                        File.Delete(filePath);
                     }
                 }
                 // 比較用合成画像１格納フォルダーが存在する場合
                 if (Directory.Exists(data.DataResult.FolderComposition1Path))
                 {
                     // 比較用合成画像ファイル削除
-                    foreach (string f in Directory.GetFiles(data.DataResult.FolderComposition1Path, s.SettingComposition.FileNameComposition1 + "*.bmp"))
+                    foreach (string filePath in Directory.GetFiles(data.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp"))
                     {
-                        File.Delete(f);
+                        File.Delete(filePath);
                     }
                 }
                 // 比較用合成画像２格納フォルダーが存在する場合
                 if (Directory.Exists(data.DataResult.FolderComposition2Path))
                 {
                     // 比較用合成画像ファイル削除
-                    foreach (string f in Directory.GetFiles(data.DataResult.FolderComposition2Path, s.SettingComposition.FileNameComposition2 + "*.bmp"))
+                    foreach (string filePath in Directory.GetFiles(data.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp"))
                     {
-                        File.Delete(f);
+                        File.Delete(filePath);
                     }
                 }
 
