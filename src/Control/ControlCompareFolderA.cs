@@ -609,7 +609,7 @@ namespace PixelCompare.Control {
                 } else if (d == DialogResult.No) {
 
                     // 除外消去
-                    removeDuplicateionFIle(fileNameList, duplicationList);
+                    removeDuplicationFile(fileNameList, duplicationList);
 
                 } else {
                     return;
@@ -708,7 +708,7 @@ namespace PixelCompare.Control {
         }
 
         // 重複分ファイルを処理から外す
-        private void removeDuplicateionFIle(List<string> fileNameList, List<string> duplicationList) {
+        private void removeDuplicationFile(List<string> fileNameList, List<string> duplicationList) {
             foreach (string s in duplicationList) {
                 fileNameList.Remove(s);
             }
@@ -848,15 +848,15 @@ namespace PixelCompare.Control {
                         height = dataSetting.SettingArea.RectArea.Y + dataSetting.SettingArea.RectArea.Height;
                     }
 
-                    Bitmap temp = new Bitmap(width, height, PixelFormat.Format32bppArgb);
-                    using (Graphics g = Graphics.FromImage(temp)) {
+                    Bitmap expansionBitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
+                    using (Graphics g = Graphics.FromImage(expansionBitmap)) {
                         g.DrawImage(image, 0, 0, image.Width, image.Height);
                         using (Pen pen = new Pen(CommonConst.IMAGE_AREA_PEN_COLOR, CommonConst.IMAGE_AREA_PEN_WIDTH)) {
                             g.DrawRectangle(pen, dataSetting.SettingArea.RectArea);
                         }
                     }
                     image.Dispose();
-                    image = temp;
+                    image = expansionBitmap;
                 }
 
                 CommonFunction.changePictureBoxImage(pictureImage, CommonFunction.adjustImage(pictureImage, image));

@@ -81,7 +81,7 @@ namespace PixelCompare.Control
             Array.Sort(paths); //複数ファイルの時はファイル名のソート
 
             //画像ファイルの存在チェック
-            string getImagePath = "";
+            string imagePath = "";
             try
             {
                 for (int i = 0; i < paths.Length; i++)
@@ -105,7 +105,7 @@ namespace PixelCompare.Control
                     {
                         continue;
                     }
-                    getImagePath = paths[i]; //取得した画像ファイル
+                    imagePath = paths[i]; //取得した画像ファイル
                     break;
                 }
             }
@@ -121,7 +121,7 @@ namespace PixelCompare.Control
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (String.IsNullOrEmpty(getImagePath))
+            if (String.IsNullOrEmpty(imagePath))
             {
                 MessageBox.Show("画像ファイルがありませんでした。", "情報",
                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -160,10 +160,10 @@ namespace PixelCompare.Control
                 // getAreaSampleImage depends on this when it searches for "base.*".
                 string saveFilePath = Path.Combine(
                     CommonConst.EXE_FOLDER_PATH, CommonConst.SETTING_FOLDER,
-                    CommonConst.SETTING_AREA_SAMPLE_IMAGE_FILE_BASE + Path.GetExtension(getImagePath));
+                    CommonConst.SETTING_AREA_SAMPLE_IMAGE_FILE_BASE + Path.GetExtension(imagePath));
                 // setting/ is made only when the settings are first saved, so a first drop makes it.
                 Directory.CreateDirectory(Path.GetDirectoryName(saveFilePath));
-                File.Copy(getImagePath, saveFilePath, true);
+                File.Copy(imagePath, saveFilePath, true);
                 // The path is recorded only after the copy succeeds. If the delete worked but the
                 // copy failed, the path stays empty and no sample is shown.
                 imageAreaFilePath = saveFilePath;
