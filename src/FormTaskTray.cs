@@ -470,12 +470,12 @@ private bool existResultFile()
 	{
 		// The composition folders are searched only where they exist (they are made only when
 		// composition is on).
-		string[] delFiles1 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt");
-		string[] delFiles2 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp");
-		string[] delFiles3 = Directory.Exists(dataMain.DataResult.FolderComposition1Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp") : new string[0];
-		string[] delFiles4 = Directory.Exists(dataMain.DataResult.FolderComposition2Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp") : new string[0];
+		string[] resultTextFiles = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt");
+		string[] resultImageFiles = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp");
+		string[] composition1Files = Directory.Exists(dataMain.DataResult.FolderComposition1Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp") : new string[0];
+		string[] composition2Files = Directory.Exists(dataMain.DataResult.FolderComposition2Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp") : new string[0];
 
-		if (delFiles1.Length != 0 || delFiles2.Length != 0 || delFiles3.Length != 0 || delFiles4.Length != 0)
+		if (resultTextFiles.Length != 0 || resultImageFiles.Length != 0 || composition1Files.Length != 0 || composition2Files.Length != 0)
 		{
 			return	true;
 		}
@@ -497,29 +497,29 @@ private void deleteResultFile()
 	DataSetting setting = dataMain.getSetting();
 	try
 	{
-		string[] delFiles1 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt");
-		string[] delFiles2 = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp");
-		string[] delFiles3 = Directory.Exists(dataMain.DataResult.FolderComposition1Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp") : new string[0];
-		string[] delFiles4 = Directory.Exists(dataMain.DataResult.FolderComposition2Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp") : new string[0];
+		string[] resultTextFiles = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileResultName + ".txt");
+		string[] resultImageFiles = Directory.GetFiles(dataMain.DataResult.FolderResultPath, setting.SettingResult.FileImageName + "*.bmp");
+		string[] composition1Files = Directory.Exists(dataMain.DataResult.FolderComposition1Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition1Path, setting.SettingComposition.FileNameComposition1 + "*.bmp") : new string[0];
+		string[] composition2Files = Directory.Exists(dataMain.DataResult.FolderComposition2Path) ? Directory.GetFiles(dataMain.DataResult.FolderComposition2Path, setting.SettingComposition.FileNameComposition2 + "*.bmp") : new string[0];
 
 		// 結果情報ファイルを削除
-		foreach (string srcPath in delFiles1)
+		foreach (string srcPath in resultTextFiles)
 		{
 			File.Delete(srcPath);
 		}
 
 		// 差分画像ファイルを削除
-		foreach (string srcPath in delFiles2)
+		foreach (string srcPath in resultImageFiles)
 		{
 			File.Delete(srcPath);
 		}
 
 		// 合成画像ファイルを削除
-		foreach (string srcPath in delFiles3)
+		foreach (string srcPath in composition1Files)
 		{
 			File.Delete(srcPath);
 		}
-		foreach (string srcPath in delFiles4)
+		foreach (string srcPath in composition2Files)
 		{
 			File.Delete(srcPath);
 		}

@@ -20,10 +20,10 @@ namespace PixelCompare
         {
             string mutexName = "PixcelCompare";
             bool createdNew;
-            Mutex Mutex = new Mutex(true, mutexName, out createdNew);
+            Mutex mutex = new Mutex(true, mutexName, out createdNew);
             if (!createdNew){
                 // すでに起動していると判断して終了
-                Mutex.Close();
+                mutex.Close();
                 MessageBox.Show("すでに起動しています。", "PixelCompare", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
@@ -51,8 +51,8 @@ namespace PixelCompare
                 
             } finally{
                 //ミューテックスのリリース
-                Mutex.ReleaseMutex();
-                Mutex.Close();
+                mutex.ReleaseMutex();
+                mutex.Close();
             }
         }
 
@@ -70,10 +70,10 @@ namespace PixelCompare
             //パラメータ格納用
             string getParam = "";
             //コマンドラインのパラメータ取得
-            string[] comannd = System.Environment.GetCommandLineArgs();
+            string[] commandArgs = System.Environment.GetCommandLineArgs();
             //最初のパラメータは、EXEファイル名なのでスキップ
-            for(int i = 1; i < comannd.Length; i++){
-                string param = comannd[i];
+            for(int i = 1; i < commandArgs.Length; i++){
+                string param = commandArgs[i];
                 //パラメータ名かどうか
                 if(parameterList.Contains(param)){
                     if(!string.IsNullOrEmpty(getParam)){

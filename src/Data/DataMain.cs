@@ -567,7 +567,7 @@ namespace PixelCompare.Data
 
                 lineList.Add(text);
 
-                bool isExecption = false;
+                bool isException = false;
                 // Retries up to 10 times with 100 ms between tries, about one second in all, to
                 // ride out short file locks.
                 for (int i = 0; i < 10; i++)
@@ -575,18 +575,18 @@ namespace PixelCompare.Data
                     try
                     {
                         File.AppendAllLines(path, lineList, CommonConst.FILE_ENCODING);
-                        isExecption = false;
+                        isException = false;
                         break;
                     }
                     catch (Exception)
                     {
                         Thread.Sleep(100);
-                        isExecption = true;
+                        isException = true;
                     }
                 }
 
                 // アクセスエラーの場合はエラー
-                if (isExecption)
+                if (isException)
                 {
                     return true;
                 }
