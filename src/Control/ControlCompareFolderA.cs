@@ -104,9 +104,9 @@ namespace PixelCompare.Control {
         // フォルダを開く
         private void buttonFolder_Click(object sender, EventArgs e) {
             controlCompareA.clearMessage();
-            string s = CommonFunction.openFolder(dataFolder.FolderPath);
-            if (!String.IsNullOrEmpty(s)) {
-                controlCompareA.setMessage(CommonEnum.MessageType.ERROR, s);
+            string errorMessage = CommonFunction.openFolder(dataFolder.FolderPath);
+            if (!String.IsNullOrEmpty(errorMessage)) {
+                controlCompareA.setMessage(CommonEnum.MessageType.ERROR, errorMessage);
             }
         }
 
@@ -115,15 +115,15 @@ namespace PixelCompare.Control {
             controlCompareA.clearMessage();
 
             // ロード開始
-            FormLoading f = new FormLoading();
-            CommonEnum.LoadType t = CommonEnum.LoadType.COMPARE1;
+            FormLoading form = new FormLoading();
+            CommonEnum.LoadType loadType = CommonEnum.LoadType.COMPARE1;
             if (folderType == CommonEnum.FolderType.COMPARE2) {
-                t = CommonEnum.LoadType.COMPARE2;
+                loadType = CommonEnum.LoadType.COMPARE2;
             }
-            f.init(t, data, formMain);
+            form.init(loadType, data, formMain);
             // Abort from the loading dialog means the reload failed. The selection below is still
             // reset from whatever data is present.
-            if (f.ShowDialog() == DialogResult.Abort) {
+            if (form.ShowDialog() == DialogResult.Abort) {
                 controlCompareA.setMessage(CommonEnum.MessageType.ERROR, "比較ファイルの読み込みに失敗しました。");
             }
             dataGridViewCompareFile.Select();
@@ -161,17 +161,17 @@ namespace PixelCompare.Control {
                     DataGridViewRow row = dataGridViewFolderFile.SelectedRows[0];
 
                     // ファイル名取得
-                    string s = dataFolder.FileInFolderList[row.Index];
+                    string fileName = dataFolder.FileInFolderList[row.Index];
                     selectIndex1 = row.Index;
 
                     // エクスプローラーで存在している場合は、ファイルを削除する
-                    string fileAllName = Path.Combine(dataFolder.FolderPath, s);
+                    string fileAllName = Path.Combine(dataFolder.FolderPath, fileName);
                     if (File.Exists(fileAllName)) {
                         File.Delete(fileAllName);
                     }
 
                     // データを削除
-                    dataFolder.FileInFolderList.Remove(s);
+                    dataFolder.FileInFolderList.Remove(fileName);
                     // The table rows are built from the list in the same order, so the grid row
                     // index equals the list index. This is why the same index removes from both.
                     dataSetCompare.Tables[0].Rows.RemoveAt(selectIndex1);
@@ -183,17 +183,17 @@ namespace PixelCompare.Control {
                     DataGridViewRow row = dataGridViewCompareFile.SelectedRows[0];
 
                     // ファイル名取得
-                    string s = dataFolder.CompareFileList[row.Index];
+                    string fileName = dataFolder.CompareFileList[row.Index];
                     selectIndex2 = row.Index;
 
                     // エクスプローラーで存在している場合は、ファイルを削除する
-                    string fileAllName = Path.Combine(dataFolder.FolderPath, s);
+                    string fileAllName = Path.Combine(dataFolder.FolderPath, fileName);
                     if (File.Exists(fileAllName)) {
                         File.Delete(fileAllName);
                     }
 
                     // データを削除
-                    dataFolder.CompareFileList.Remove(s);
+                    dataFolder.CompareFileList.Remove(fileName);
                     dataSetCompare.Tables[1].Rows.RemoveAt(selectIndex2);
 
                 }
@@ -237,31 +237,31 @@ namespace PixelCompare.Control {
                 GC.WaitForPendingFinalizers();
 
                 // フォルダ内ファイル
-                foreach (string s in new List<string>(dataFolder.FileInFolderList)) {
+                foreach (string fileName in new List<string>(dataFolder.FileInFolderList)) {
 
                     // エクスプローラーで存在している場合は、ファイルを削除する
-                    string fileAllName = Path.Combine(dataFolder.FolderPath, s);
+                    string fileAllName = Path.Combine(dataFolder.FolderPath, fileName);
                     if (File.Exists(fileAllName)) {
                         File.Delete(fileAllName);
                     }
 
                     // データを削除
-                    dataFolder.FileInFolderList.Remove(s);
+                    dataFolder.FileInFolderList.Remove(fileName);
                 }
 
                 dataSetCompare.Tables[0].Rows.Clear();
 
                 // Again a copy, because the loop removes from CompareFileList.
-                foreach (string s in new List<string>(dataFolder.CompareFileList)) {
+                foreach (string fileName in new List<string>(dataFolder.CompareFileList)) {
 
                     // エクスプローラーで存在している場合は、ファイルを削除する
-                    string fileAllName = Path.Combine(dataFolder.FolderPath, s);
+                    string fileAllName = Path.Combine(dataFolder.FolderPath, fileName);
                     if (File.Exists(fileAllName)) {
                         File.Delete(fileAllName);
                     }
 
                     // データを削除
-                    dataFolder.CompareFileList.Remove(s);
+                    dataFolder.CompareFileList.Remove(fileName);
                 }
 
                 dataSetCompare.Tables[1].Rows.Clear();
@@ -294,17 +294,17 @@ namespace PixelCompare.Control {
 
             // ファイル名変更
             int selectIndex = row.Index;
-            string s = dataFolder.CompareFileList[row.Index];
+            string selectFileName = dataFolder.CompareFileList[row.Index];
             dataFolder.CompareFileList[row.Index] = dataFolder.CompareFileList[row.Index - 1];
-            dataFolder.CompareFileList[row.Index - 1] = s;
+            dataFolder.CompareFileList[row.Index - 1] = selectFileName;
 
             // データ変更
             DataTable table = dataSetCompare.Tables[1];
             // Only column 0 is swapped, so the grid follows the list swap without removing and
             // adding rows. Removing and adding rows would reset the selection.
-            string t = table.Rows[row.Index][0].ToString();
+            string cellText = table.Rows[row.Index][0].ToString();
             table.Rows[row.Index][0] = table.Rows[row.Index - 1][0];
-            table.Rows[row.Index - 1][0] = t;
+            table.Rows[row.Index - 1][0] = cellText;
 
             reflectSelect(dataGridViewCompareFile, selectIndex - 1);
             reflectImageFile();
@@ -330,15 +330,15 @@ namespace PixelCompare.Control {
 
             // ファイル名変更
             int selectIndex = row.Index;
-            string s = dataFolder.CompareFileList[row.Index];
+            string selectFileName = dataFolder.CompareFileList[row.Index];
             dataFolder.CompareFileList[row.Index] = dataFolder.CompareFileList[row.Index + 1];
-            dataFolder.CompareFileList[row.Index + 1] = s;
+            dataFolder.CompareFileList[row.Index + 1] = selectFileName;
 
             // データ変更
             DataTable table = dataSetCompare.Tables[1];
-            string t = table.Rows[row.Index][0].ToString();
+            string cellText = table.Rows[row.Index][0].ToString();
             table.Rows[row.Index][0] = table.Rows[row.Index + 1][0];
-            table.Rows[row.Index + 1][0] = t;
+            table.Rows[row.Index + 1][0] = cellText;
 
             reflectSelect(dataGridViewCompareFile, selectIndex + 1);
             reflectImageFile();
@@ -368,26 +368,26 @@ namespace PixelCompare.Control {
 
             // ファイル名取得
             DataGridViewRow row = dataGridViewFolderFile.SelectedRows[0];
-            string s = dataFolder.FileInFolderList[row.Index];
+            string selectFileName = dataFolder.FileInFolderList[row.Index];
             int selectIndex = row.Index;
 
             // データ変更
-            dataFolder.FileInFolderList.Remove(s);
+            dataFolder.FileInFolderList.Remove(selectFileName);
             // The moved file is appended to the end of the compare list, while the folder list
             // keeps its order minus this file.
-            dataFolder.CompareFileList.Add(s);
+            dataFolder.CompareFileList.Add(selectFileName);
 
             // データ変更
             DataTable table1 = dataSetCompare.Tables[0];
             DataTable table2 = dataSetCompare.Tables[1];
-            string t = table1.Rows[selectIndex][0].ToString();
+            string cellText = table1.Rows[selectIndex][0].ToString();
 
             // フォルダ内ファイル削除
             table1.Rows.RemoveAt(selectIndex);
 
             // 比較ファイル追加
             DataRow dataRow = table2.NewRow();
-            dataRow[0] = t;
+            dataRow[0] = cellText;
             table2.Rows.Add(dataRow);
 
             // 項目選択
@@ -419,12 +419,12 @@ namespace PixelCompare.Control {
 
             // ファイル名取得
             DataGridViewRow row = dataGridViewCompareFile.SelectedRows[0];
-            string s = dataFolder.CompareFileList[row.Index];
+            string selectFileName = dataFolder.CompareFileList[row.Index];
             int selectIndex = row.Index;
 
             // データ変更
-            dataFolder.CompareFileList.Remove(s);
-            dataFolder.FileInFolderList.Add(s);
+            dataFolder.CompareFileList.Remove(selectFileName);
+            dataFolder.FileInFolderList.Add(selectFileName);
             // The returned file goes back into name order rather than to the end. Its new position
             // is unknown, so the whole folder table is rebuilt below instead of inserting one row.
             dataFolder.FileInFolderList.Sort();
@@ -474,7 +474,7 @@ namespace PixelCompare.Control {
             DataTable table2 = dataSetCompare.Tables[1];
 
             // すべて追加
-            foreach (string s in new List<string>(dataFolder.FileInFolderList)) {
+            foreach (string fileName in new List<string>(dataFolder.FileInFolderList)) {
                 // The limits are checked again on each pass. Once the compare list is full, the
                 // loop stops and the remaining files stay in the folder list.
                 if (dataFolder.CompareFileList.Count >= CommonConst.MAX_COUNT_COMPARE_FILE) {
@@ -487,17 +487,17 @@ namespace PixelCompare.Control {
                     dataGridViewFolderFile.Select();
                     break;
                 }
-                dataFolder.CompareFileList.Add(s);
-                table2.Rows.Add(new object[] { s });
+                dataFolder.CompareFileList.Add(fileName);
+                table2.Rows.Add(new object[] { fileName });
                 // Folder rows are found by name, not by index. The first removal shifts every
                 // later index, so an index lookup would drift.
                 foreach (DataRow tableRow in table1.Rows) {
-                    if (tableRow[0].ToString() == s) {
+                    if (tableRow[0].ToString() == fileName) {
                         table1.Rows.Remove(tableRow);
                         break;
                     }
                 }
-                dataFolder.FileInFolderList.Remove(s);
+                dataFolder.FileInFolderList.Remove(fileName);
             }
 
             // 項目選択
@@ -517,8 +517,8 @@ namespace PixelCompare.Control {
 
             // Iterating CompareFileList directly works here because only FileInFolderList changes
             // inside the loop. The compare list is cleared after the loop.
-            foreach (string s in dataFolder.CompareFileList) {
-                dataFolder.FileInFolderList.Add(s);
+            foreach (string fileName in dataFolder.CompareFileList) {
+                dataFolder.FileInFolderList.Add(fileName);
             }
 
             dataFolder.CompareFileList.Clear();
@@ -547,8 +547,7 @@ namespace PixelCompare.Control {
 
         // ドラックエンター
         private void dragEnter(DragEventArgs e) {
-            bool b = e.Data.GetDataPresent(DataFormats.FileDrop);
-            if (b) {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
                 e.Effect = DragDropEffects.Copy;
             } else {
                 e.Effect = DragDropEffects.None;
@@ -575,14 +574,14 @@ namespace PixelCompare.Control {
             allFileAllNameList.Sort();
 
             // 除外及びファイル群格納
-            foreach (string s in allFileAllNameList) {
-                if (checkNoExtension(s)) {
+            foreach (string filePath in allFileAllNameList) {
+                if (checkNoExtension(filePath)) {
                     isNoExtension = true;
                     continue;
                 }
                 // Only the file name is kept. Every dropped file is copied into the folder under
                 // its own name, whatever folder it came from.
-                fileNameList.Add(Path.GetFileName(s));
+                fileNameList.Add(Path.GetFileName(filePath));
             }
 
             if (isNoExtension) {
@@ -601,12 +600,12 @@ namespace PixelCompare.Control {
             if (duplicationList.Count > 0) {
                 // Yes keeps the duplicates in fileNameList, and File.Copy later overwrites them.
                 // No removes them from the copy. Cancel aborts the whole drop.
-                DialogResult d = MessageBox.Show("同じ名前のファイルがあります。\nすべて上書きしますか。", "重複確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                if (d == DialogResult.Yes) {
+                DialogResult answer = MessageBox.Show("同じ名前のファイルがあります。\nすべて上書きしますか。", "重複確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (answer == DialogResult.Yes) {
 
                     // 上書き
 
-                } else if (d == DialogResult.No) {
+                } else if (answer == DialogResult.No) {
 
                     // 除外消去
                     removeDuplicationFile(fileNameList, duplicationList);
@@ -686,15 +685,15 @@ namespace PixelCompare.Control {
             string extension = Path.GetExtension(fileName).ToLowerInvariant();
             // True means the extension, in any case, is not in TARGET_EXTENSION, so the file is
             // skipped.
-            return CommonConst.TARGET_EXTENSION.Contains(extension) ? false : true;
+            return !CommonConst.TARGET_EXTENSION.Contains(extension);
         }
 
         // 重複確認(オール)
         private bool setDuplicationList(List<string> fileNameList, List<string> duplicationList) {
             try {
-                foreach (string s in fileNameList) {
-                    if (File.Exists(Path.Combine(dataFolder.FolderPath, s))) {
-                        duplicationList.Add(s);
+                foreach (string fileName in fileNameList) {
+                    if (File.Exists(Path.Combine(dataFolder.FolderPath, fileName))) {
+                        duplicationList.Add(fileName);
                     }
                 }
             } catch (PathTooLongException) {
@@ -709,34 +708,34 @@ namespace PixelCompare.Control {
 
         // 重複分ファイルを処理から外す
         private void removeDuplicationFile(List<string> fileNameList, List<string> duplicationList) {
-            foreach (string s in duplicationList) {
-                fileNameList.Remove(s);
+            foreach (string fileName in duplicationList) {
+                fileNameList.Remove(fileName);
             }
         }
 
         // ドラッグドロップコピー
         private bool copyDragDropFile(List<string> fileAllNameList, List<string> fileNameList) {
             try {
-                foreach (string s1 in fileAllNameList) {
-                    string s2 = Path.GetFileName(s1);
+                foreach (string filePath in fileAllNameList) {
+                    string fileName = Path.GetFileName(filePath);
                     // Files are matched by name only. Two dropped paths with the same name are
                     // both copied, and the later one in sorted order is the one that remains.
-                    if (!fileNameList.Contains(s2)) {
+                    if (!fileNameList.Contains(fileName)) {
                         continue;
                     }
 
                     // コピー
-                    File.Copy(s1, Path.Combine(dataFolder.FolderPath, s2), true);
+                    File.Copy(filePath, Path.Combine(dataFolder.FolderPath, fileName), true);
 
                     // データ変更
                     if (dataFolder.CompareFileList.Count >= CommonConst.MAX_COUNT_COMPARE_FILE ||
                         dataFolder.CompareFileList.Count >= CommonConst.LIMIT_COUNT_COMPARE_FILE && data.isNotLicense()) {
-                        if (!dataFolder.FileInFolderList.Contains(s2) && !dataFolder.CompareFileList.Contains(s2)) {
-                            dataFolder.FileInFolderList.Add(s2);
+                        if (!dataFolder.FileInFolderList.Contains(fileName) && !dataFolder.CompareFileList.Contains(fileName)) {
+                            dataFolder.FileInFolderList.Add(fileName);
                         }
                     } else {
-                        if (!dataFolder.CompareFileList.Contains(s2) && !dataFolder.FileInFolderList.Contains(s2)) {
-                            dataFolder.CompareFileList.Add(s2);
+                        if (!dataFolder.CompareFileList.Contains(fileName) && !dataFolder.FileInFolderList.Contains(fileName)) {
+                            dataFolder.CompareFileList.Add(fileName);
                         }
                     }
                 }
