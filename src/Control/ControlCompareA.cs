@@ -65,10 +65,10 @@ namespace PixelCompare.Control
             // 比較ファイルの更新を要する場合（比較実行中は読み込まない）
             if (data.DataCompare.IsUpdate && !data.DataCompare.DuringExecution)
             {
-                FormLoading f = new FormLoading();
-                f.init(CommonEnum.LoadType.COMPARE, data, this.formMain);
+                FormLoading form = new FormLoading();
+                form.init(CommonEnum.LoadType.COMPARE, data, this.formMain);
                 // データ読み込みに失敗した場合
-                if (f.ShowDialog() == DialogResult.Abort)
+                if (form.ShowDialog() == DialogResult.Abort)
                 {
                     this.setMessage(CommonEnum.MessageType.ERROR, "比較ファイルの読み込みに失敗しました。");
                 }

@@ -92,10 +92,10 @@ namespace PixelCompare.Control
         private void buttonCompare_Click(object sender, EventArgs e)
         {
             // 押された時点の両フォルダーの画像ファイルを読み込む
-            FormLoading f = new FormLoading();
-            f.init(CommonEnum.LoadType.COMPARE, data, this.formMain);
+            FormLoading form = new FormLoading();
+            form.init(CommonEnum.LoadType.COMPARE, data, this.formMain);
             // データ読み込みに失敗した場合
-            if (f.ShowDialog() == DialogResult.Abort)
+            if (form.ShowDialog() == DialogResult.Abort)
             {
                 this.setMessage(CommonEnum.MessageType.ERROR, "比較ファイルの読み込みに失敗しました。");
                 return;

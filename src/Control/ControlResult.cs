@@ -121,10 +121,10 @@ namespace PixelCompare.Control
                     this.clearAllImage();
 
                     // データ読み込み
-                    FormLoading f = new FormLoading();
-                    f.init(CommonEnum.LoadType.RESULT, data, this.formMain);
+                    FormLoading form = new FormLoading();
+                    form.init(CommonEnum.LoadType.RESULT, data, this.formMain);
                     // データ読み込みに失敗した場合
-                    if (f.ShowDialog() == DialogResult.Abort)
+                    if (form.ShowDialog() == DialogResult.Abort)
                     {
                         MessageBox.Show("比較結果の読み込みに失敗しました。", "比較結果読込エラー",
                                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -534,10 +534,10 @@ namespace PixelCompare.Control
         private void buttonUpdate_Click(object sender, EventArgs e)
         {
             // データ読み込み
-            FormLoading f = new FormLoading();
-            f.init(CommonEnum.LoadType.RESULT, data, this.formMain);
+            FormLoading form = new FormLoading();
+            form.init(CommonEnum.LoadType.RESULT, data, this.formMain);
             // データ読み込みに失敗した場合
-            if (f.ShowDialog() == DialogResult.Abort)
+            if (form.ShowDialog() == DialogResult.Abort)
             {
                 MessageBox.Show("比較結果の読み込みに失敗しました。", "比較結果読込エラー",
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
