@@ -190,8 +190,8 @@ namespace PixelCompare.Common
                 }
 
                 //(0)リサイズ比率
-                double rateResize_X = (double)1;
-                double rateResize_Y = (double)1;
+                double rateResize_X = 1;
+                double rateResize_Y = 1;
 
 
                 //(1)幅が合わない場合は幅で比率を算出
@@ -228,8 +228,8 @@ namespace PixelCompare.Common
                 }
 
                 //(6)リサイズ後の画像サイズ
-                int outputWidth = (int)(double)(rateResize_result * bitmap.Width);
-                int outputHeight = (int)(double)(rateResize_result * bitmap.Height);
+                int outputWidth = (int)(rateResize_result * bitmap.Width);
+                int outputHeight = (int)(rateResize_result * bitmap.Height);
 
 
                 //(7)リサイズ

@@ -55,7 +55,7 @@ namespace PixelCompare.Data
                 if(maxCount < 1){
                     percent = 0;
                 } else {
-                    percent = (int)(currentCount * 100 / maxCount);
+                    percent = currentCount * 100 / maxCount;
                 }
             }
         }
