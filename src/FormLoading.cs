@@ -205,7 +205,7 @@ private async Task loadDataInit()
 
 
 	TimeSpan runTime = DateTime.Now - initTime;
-	// Pads the run to at least LOADING_TIME, e.g. a 400 ms load with a 1500 ms minimum waits 1100
+	// Pads the run to at least LOADING_TIME, e.g. a 400 ms load with the 2000 ms minimum waits 1600
 	// ms more.
 	int delayTime = CommonConst.LOADING_TIME - (int)runTime.TotalMilliseconds;
 	if (delayTime > 0)

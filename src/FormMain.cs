@@ -968,7 +968,7 @@ namespace PixelCompare
             // means failure, and the run ends before any result file is read.
             if (this.dataMain.getSetting().Mode == CommonEnum.ModeType.B)
             {
-                // 比較ファイル（Excel）読込
+                // 比較ファイル読込
                 if (await Task.Run(() =>
                 {
                     return dataMain.loadCompareFile();

@@ -77,12 +77,12 @@ namespace PixelCompare.Common
         public enum DeleteType
         {
             /// <summary>
-            /// How deletion proceeds: ask first, start with everything selected, or select
-            /// everything afterwards.
+            /// What a comparison does with old results: ask first, always delete them, or never
+            /// delete them.
             /// </summary>
             QUESTION = 0,   // 確認
-            ALL = 1,        // "「予め全て選択した状態」"
-            NOT = 2         // 後に全て選択した状態
+            ALL = 1,        // 常に削除する
+            NOT = 2         // 常に削除しない
         }
 
         /// <summary   >
@@ -112,12 +112,13 @@ namespace PixelCompare.Common
         }
 
         /// <summary   >
-        ///     読み込み時、制限制御を行うか
+        ///     読み込み画面で読み込む情報
         /// </summary>
         public enum LoadType
         {
             /// <summary>
-            /// Tells a load which restriction checks to apply.
+            /// Tells the loading dialog what to read: everything at start, both compare folders,
+            /// one of them, or the result file.
             /// </summary>
             INIT = 0,
             COMPARE = 1,
@@ -127,12 +128,13 @@ namespace PixelCompare.Common
         }
 
         /// <summary   >
-        ///     読み込み後、whileループを抜けるか
+        ///     終了時に確認メッセージを表示するか
         /// </summary>
         public enum CloseType
         {
             /// <summary>
-            /// Tells the caller whether to leave its loop after a load.
+            /// MESSAGE asks before the main window closes; NONE closes it at once, after a failed
+            /// start.
             /// </summary>
             NONE = 0,
             MESSAGE = 1
@@ -140,12 +142,12 @@ namespace PixelCompare.Common
 
 
         /// <summary   >
-        ///     ヘルプ画面　PDFコントロール読み込みコンテンツ
+        ///     ヘルプ画面　表示するページ
         /// </summary>
         public enum HelpControlType
         {
             /// <summary>
-            /// Which content the help screen loads into its PDF control.
+            /// Which of its five pages the help screen shows.
             /// </summary>
             APPLICATION = 0,
             SCREEN =1,
@@ -155,12 +157,13 @@ namespace PixelCompare.Common
         }
 
         /// <summary>
-        /// Three modes named A, B and C.
+        /// モード（A：通常モード、B：簡易モード、C：タスクモード）
         /// </summary>
         public enum ModeType
         {
             /// <summary>
-            /// Members named A, B and C, numbered 0, 1 and 2.
+            /// A and B are chosen in the settings; C is the batch mode (-c). Each has its own
+            /// licence.
             /// </summary>
             A = 0,
             B = 1,

@@ -908,7 +908,7 @@ namespace PixelCompare.Control {
             }
         }
 
-        // ファイル名変更
+        // 選択変更
         private void dataGridViewFolderFile_SelectionChanged(object sender, EventArgs e) {
             // Selection events also fire while rows are cleared. With no list entry or no selected
             // row there is nothing to preview.
@@ -918,7 +918,7 @@ namespace PixelCompare.Control {
             reflectImageFile();
         }
 
-        // ファイル名変更
+        // 選択変更
         private void dataGridViewCompareFile_SelectionChanged(object sender, EventArgs e) {
             if (dataFolder.CompareFileList.Count == 0 || dataGridViewCompareFile.SelectedRows.Count == 0) {
                 return;

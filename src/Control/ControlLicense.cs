@@ -597,7 +597,7 @@ namespace PixelCompare.Control
 
         #endregion
 
-        #region "オーバーライドメソッド"
+        #region "メソッド"
 
         /// <summary>
         /// データ初期化

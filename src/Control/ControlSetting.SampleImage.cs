@@ -309,7 +309,7 @@ namespace PixelCompare.Control
         }
 
         /// <summary>
-        /// 比較ソフトよりチェックボックスが変更された時
+        /// 近似色チェックボックスが変更された時
         /// </summary>
         private void checkColorNear_CheckStateChanged(object sender, EventArgs e)
         {
@@ -517,7 +517,7 @@ namespace PixelCompare.Control
         }
 
         /// <summary>
-        /// 見合成チェックボックスが変更された時
+        /// 合成チェックボックスが変更された時
         /// </summary>
         private void checkComposition_CheckStateChanged(object sender, EventArgs e)
         {

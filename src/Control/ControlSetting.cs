@@ -230,7 +230,7 @@ namespace PixelCompare.Control
             // ベース色の初期化
             this.baseColorList = new List<Color>();
 
-            // The 48 base colours below are listed in six-per-row groups, and the comparison in
+            // The 47 base colours below are listed in six-per-row groups, and the comparison in
             // setOtherColor depends on exactly these values. Adding or changing an entry changes
             // which current colours count as custom.
             this.baseColorList.Add(Color.FromArgb(255, 128, 128));
@@ -282,7 +282,7 @@ namespace PixelCompare.Control
             this.baseColorList.Add(Color.FromArgb(64, 0, 64));
             this.baseColorList.Add(Color.FromArgb(255, 128, 255));
 
-            // Only five entries are in the last group, so the list holds 47 colours, not 48.
+            // Only five entries are in the last group, so the list holds 47 colours.
             this.baseColorList.Add(Color.Fuchsia);
             this.baseColorList.Add(Color.FromArgb(255, 0, 128));
             this.baseColorList.Add(Color.FromArgb(128, 0, 255));

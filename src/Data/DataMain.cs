@@ -485,8 +485,8 @@ namespace PixelCompare.Data
                     continue;
                 }
 
-                // Without a licence the lower limit applies. With a limit of 10, files 11 and
-                // after go to FileInFolderList only.
+                // Without a licence the lower limit applies. With the limit of 5, the sixth file
+                // and after go to FileInFolderList only.
                 if (dataFolder.CompareFileList.Count >= CommonConst.LIMIT_COUNT_COMPARE_FILE && isNotLicense())
                 {
                     // 制限ファイル名だけ追加
